@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GV200MT.TCPSocket;
-using GV200MT.Tools;
 using BSE.Windows.Forms;
 using System.Management;
 

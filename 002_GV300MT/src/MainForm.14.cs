@@ -323,7 +323,7 @@ namespace GV300MT
 
             ComPort = new SerialPort(strPortName, int.Parse(strBaudRate), parityMode, iDataBits, stopBits);
             ComPort.Encoding = Encoding.ASCII;
-            ComPort.ReceivedBytesThreshold = 1;
+            MonoSerialPort.SetReceivedBytesThreshold(ComPort, 1);
             // WriteLine ends every command with a single "\r", which the unit expects as its line
             // terminator.
             ComPort.NewLine = "\r";
@@ -336,6 +336,7 @@ namespace GV300MT
                 // from the new port.
                 m_IsTryToClosePort = false;
                 ComPort.Open();
+                MonoSerialPort.StartReader(ComPort, spCOM_DataReceived);
                 if(!ComPort.IsOpen)
                 {
                     ComPort = null;

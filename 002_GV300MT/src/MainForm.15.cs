@@ -85,13 +85,13 @@ namespace GV300MT
 						}
 						else if (atLastCommand.Step == CommandStep.ExecuteCommand)
 						{
-							if (atLastCommand.Type == CommandType.SimpleCommand)
+							if (atLastCommand.Type == CommandType.SingleCommand)
 							{
 								SendData(atLastCommand.SingleCommand);
 							}
 							else
 							{
-								SendData(atLastCommand.Command[3]);
+								SendData(atLastCommand.Command[6]);
 							}
 						}
 						// The timeout counts ticks, not milliseconds: for example, 10 ticks at a
@@ -328,7 +328,7 @@ namespace GV300MT
                     {
                         ATCommand ac = (ATCommand)items[i].Tag;
                         string strCmd = null;
-                        if (ac.Type == CommandType.SimpleCommand)
+                        if (ac.Type == CommandType.SingleCommand)
                         {
                             strCmd = ac.SingleCommand;
                         }
@@ -350,7 +350,7 @@ namespace GV300MT
                     {
                         ATCommand ac = (ATCommand)items[i].Tag;
                         string strCmd = null;
-                        if (ac.Type == CommandType.SimpleCommand)
+                        if (ac.Type == CommandType.SingleCommand)
                         {
                             strCmd = ac.SingleCommand;
                         }

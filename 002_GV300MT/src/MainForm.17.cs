@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using GV300MT.Odm;
 using BSE.Windows.Forms;
 
 namespace GV300MT
@@ -739,7 +738,7 @@ namespace GV300MT
             {
                 // DEFAULT is treated as not yet finished, so it is not counted. Any other status
                 // counts toward the total, whether it passed or failed.
-                if (bSuccess != CommandStatus.DEFAULT)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -870,7 +869,7 @@ namespace GV300MT
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.DEFAULT)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -996,7 +995,7 @@ namespace GV300MT
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.DEFAULT)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)

@@ -18,7 +18,7 @@ namespace GV300MT
             {
                 // Wait is an interim status; counting it would finish the batch before the device
                 // has answered.
-                if (bSuccess != CommandStatus.Wait)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     this.iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -160,7 +160,7 @@ namespace GV300MT
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.Wait)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     this.iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -289,7 +289,7 @@ namespace GV300MT
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.Wait)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     this.iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -420,7 +420,7 @@ namespace GV300MT
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.Wait)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     this.iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -546,7 +546,7 @@ namespace GV300MT
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.Wait)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     this.iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)
@@ -673,7 +673,7 @@ namespace GV300MT
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                if (bSuccess != CommandStatus.Wait)
+                if (bSuccess != CommandStatus.Executing)
                 {
                     this.iExecutiveCommandCounter++;
                     if (bSuccess == CommandStatus.OK)

@@ -18,7 +18,7 @@ namespace GV300MT
         	// Counts each tracked command once it has a final status; NONE is an interim report
         	// and is ignored. A failed command is counted but stays in dicCommands, so the
         	// leftover entries are the failures.
-        	if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.NONE)
+        	if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
         	{
         		iExecutiveCommandCounter++;
 
@@ -187,7 +187,7 @@ namespace GV300MT
 
         private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.NONE)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
                 

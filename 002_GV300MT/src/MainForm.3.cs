@@ -9,11 +9,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Management; // 需要添加引用System.Management
 using GV200MT.Component;
-using GV200MT.Language;
-using GV200MT.Protocol;
-using GV200MT.UDPServer;
-using GV200MT.Update;
-using GV200MT.Util;
 using System.Net.NetworkInformation;
 
 using System.Timers;

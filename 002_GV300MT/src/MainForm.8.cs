@@ -8,10 +8,7 @@ using System.Management;
 using BSE.Windows.Forms;
 using System.Resources;
 
-using ZG.Utilities;
-using ZG.UI.Widgets;
 
-using GV200MT.PC;
 using GV200MT.Component;
 
 namespace GV300MT

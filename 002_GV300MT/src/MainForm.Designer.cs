@@ -4,9 +4,6 @@ using System.Management;
 using System.ComponentModel;
 using System.Security.Permissions;
 
-using GV200MT.Class;
-using GV200MT.Class.Command;
-using GV200MT.Class.Generic;
 
 namespace GV300MT
 {
@@ -15,7 +12,7 @@ namespace GV300MT
         private void InitializeComponentPart2()
         {
             CB_OutputStatus_GB_GTMON_OutputSetting = new System.Windows.Forms.CheckBox();
-            GB_GTMON_StealthySetting = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTMON_StealthySetting = new CollapsableGroup();
             TB_StealthyPhoneNumber_GB_GTMON_StealthySetting = new System.Windows.Forms.TextBox();
             this.label275 = new System.Windows.Forms.Label();
             CB_Mode_GB_GTMON_StealthySetting = new System.Windows.Forms.ComboBox();
@@ -33,7 +30,7 @@ namespace GV300MT
             this.label266 = new System.Windows.Forms.Label();
             this.TP_GTDAT = new System.Windows.Forms.TabPage();
             this.panel41 = new System.Windows.Forms.Panel();
-            GB_GTDAT_MainSetting = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTDAT_MainSetting = new CollapsableGroup();
             LB_CommandType_GB_GTDAT_MainSetting = new System.Windows.Forms.Label();
             CB_NeedAck_GB_GTDAT_MainSetting = new System.Windows.Forms.CheckBox();
             this.groupBox13 = new System.Windows.Forms.GroupBox();
@@ -51,7 +48,7 @@ namespace GV300MT
             this.LB1_PL_GTDAT = new System.Windows.Forms.Label();
             this.TP_GTOUT = new System.Windows.Forms.TabPage();
             this.panel43 = new System.Windows.Forms.Panel();
-            GB_GTOUT_OtherSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTOUT_OtherSettings = new CollapsableGroup();
             LB_LongOperation2_Unit_GB_GTOUT_MainSetting = new System.Windows.Forms.Label();
             LB_LongOperation3_Unit_GB_GTOUT_MainSetting = new System.Windows.Forms.Label();
             LB_LongOperation3_GB_GTOUT_MainSetting = new System.Windows.Forms.Label();
@@ -60,7 +57,7 @@ namespace GV300MT
             NUD_LongOperation2_GB_GTOUT_OtherSetting = new GV200MT.Component.AdvanceNumericUpDown();
             GB_GTOUT_GOSREPORT = new System.Windows.Forms.GroupBox();
             CLB_DosReport_GB_GTOUT_OtherSettings = new System.Windows.Forms.CheckedListBox();
-            collapsableGroup3 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup3 = new CollapsableGroup();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             CB_Enable_Output3_GB_GTOUT_MainSetting = new System.Windows.Forms.CheckBox();
             this.label211 = new System.Windows.Forms.Label();
@@ -82,7 +79,7 @@ namespace GV300MT
             this.label270 = new System.Windows.Forms.Label();
             this.TP_GTIDL = new System.Windows.Forms.TabPage();
             this.panel45 = new System.Windows.Forms.Panel();
-            collapsableGroup5 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup5 = new CollapsableGroup();
             CB_OutputID_GB_GTIDL_OutputSetting = new System.Windows.Forms.ComboBox();
             this.label219 = new System.Windows.Forms.Label();
             this.label220 = new System.Windows.Forms.Label();
@@ -91,7 +88,7 @@ namespace GV300MT
             this.label222 = new System.Windows.Forms.Label();
             NUD_ToggleTimes_GB_GTIDL_OutputSetting = new GV200MT.Component.AdvanceNumericUpDown();
             CB_OutputStatus_GB_GTIDL_OutputSetting = new System.Windows.Forms.CheckBox();
-            collapsableGroup6 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup6 = new CollapsableGroup();
             CB_Mode_GB_GTIDL_BasicSetting = new System.Windows.Forms.ComboBox();
             this.label223 = new System.Windows.Forms.Label();
             NUD_TimeToStationary_GB_GTIDL_BasicSetting = new GV200MT.Component.AdvanceNumericUpDown();
@@ -105,7 +102,7 @@ namespace GV300MT
             this.label272 = new System.Windows.Forms.Label();
             this.TP_GTHMC = new System.Windows.Forms.TabPage();
             this.panel47 = new System.Windows.Forms.Panel();
-            collapsableGroup7 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup7 = new CollapsableGroup();
             CB_HourMeterEnable_GB_GTHMC_BasicSetting = new System.Windows.Forms.CheckBox();
             this.label228 = new System.Windows.Forms.Label();
             TB_InitialHourMeterCount_GB_GTHMC_BasicSetting = new System.Windows.Forms.TextBox();
@@ -114,7 +111,7 @@ namespace GV300MT
             this.label273 = new System.Windows.Forms.Label();
             this.label274 = new System.Windows.Forms.Label();
             this.TP_GTHBM = new System.Windows.Forms.TabPage();
-            collapsableGroup11 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup11 = new CollapsableGroup();
             CB_OutputID_GB_GTHBM_OutputSetting = new System.Windows.Forms.ComboBox();
             this.label293 = new System.Windows.Forms.Label();
             this.label298 = new System.Windows.Forms.Label();
@@ -123,7 +120,7 @@ namespace GV300MT
             this.label300 = new System.Windows.Forms.Label();
             NUD_ToggleTimes_GB_GTHBM_OutputSetting = new GV200MT.Component.AdvanceNumericUpDown();
             CB_OutputStatus_GB_GTHBM_OutputSetting = new System.Windows.Forms.CheckBox();
-            collapsableGroup10 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup10 = new CollapsableGroup();
             CB_Enable_GB_GTHBM_BasicSettings = new System.Windows.Forms.CheckBox();
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.label281 = new System.Windows.Forms.Label();
@@ -156,7 +153,7 @@ namespace GV300MT
             this.label279 = new System.Windows.Forms.Label();
             this.label280 = new System.Windows.Forms.Label();
             this.TP_GTURT = new System.Windows.Forms.TabPage();
-            GB_GTURT_Mode12_OtherSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTURT_Mode12_OtherSettings = new CollapsableGroup();
             this.panel94 = new System.Windows.Forms.Panel();
             this.pictureBox43 = new System.Windows.Forms.PictureBox();
             this.pictureBox3 = new System.Windows.Forms.PictureBox();
@@ -167,27 +164,27 @@ namespace GV300MT
             this.pictureBox51 = new System.Windows.Forms.PictureBox();
             CB_CANBUSDeviceType_GTURT_OtherSettings = new System.Windows.Forms.ComboBox();
             LB_CANBUSDeviceType_GTURT_OtherSettings = new System.Windows.Forms.Label();
-            GB_GTURT_Mode7_OtherSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTURT_Mode7_OtherSettings = new CollapsableGroup();
             LB_Interval_Unit_GB_GTURT_Mode7OtherSetting = new System.Windows.Forms.Label();
             LB_Length_GTURT_Mode7OtherSetting = new System.Windows.Forms.Label();
             NUD_Mode7Length_GB_GTURT_OtherSetting = new GV200MT.Component.AdvanceNumericUpDown();
             NUD_Mode7Interval_GB_GTURT_OtherSetting = new GV200MT.Component.AdvanceNumericUpDown();
             LB_Interval_GTURT_Mode7OtherSetting = new System.Windows.Forms.Label();
-            GB_GTURT_Mode6_OtherSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTURT_Mode6_OtherSettings = new CollapsableGroup();
             CB_Format_GTURT_OtherSettings = new System.Windows.Forms.ComboBox();
             LB_Format_GTURT_Mode6OtherSetting = new System.Windows.Forms.Label();
             NUD_TerminatorCharacter_GB_GTURT_OtherSetting = new GV200MT.Component.AdvanceNumericUpDown();
             LB_TerminatorCharacter_GTURT_Mode6OtherSetting = new System.Windows.Forms.Label();
-            GB_GTURT_Mode8_OtherSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTURT_Mode8_OtherSettings = new CollapsableGroup();
             LB_Interval_Unit_GB_GTURT_Mode8OtherSetting = new System.Windows.Forms.Label();
             LB_Interval_GTURT_Mode8OtherSetting = new System.Windows.Forms.Label();
             NUD_Mode8Length_GB_GTURT_OtherSetting = new GV200MT.Component.AdvanceNumericUpDown();
             LB_Length_GTURT_Mode8OtherSetting = new System.Windows.Forms.Label();
             NUD_Mode8Interval_GB_GTURT_OtherSetting = new GV200MT.Component.AdvanceNumericUpDown();
-            GB_GTURT_Mode4_OtherSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTURT_Mode4_OtherSettings = new CollapsableGroup();
             CB_DigitFuelSensorType_GTURT_OtherSettings = new System.Windows.Forms.ComboBox();
             this.label405 = new System.Windows.Forms.Label();
-            collapsableGroup4 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup4 = new CollapsableGroup();
             this.label155 = new System.Windows.Forms.Label();
             CB_SleepEnable_GB_GTURT_MainSetting = new System.Windows.Forms.ComboBox();
             this.label301 = new System.Windows.Forms.Label();
@@ -206,7 +203,7 @@ namespace GV300MT
             this.label82 = new System.Windows.Forms.Label();
             this.label85 = new System.Windows.Forms.Label();
             this.TP_GTJDC = new System.Windows.Forms.TabPage();
-            collapsableGroup14 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup14 = new CollapsableGroup();
             CB_OutputID_GB_GTJDC_OutputSettings = new System.Windows.Forms.ComboBox();
             this.label203 = new System.Windows.Forms.Label();
             this.label204 = new System.Windows.Forms.Label();
@@ -215,7 +212,7 @@ namespace GV300MT
             this.label207 = new System.Windows.Forms.Label();
             NUD_ToggleTimes_GB_GTJDC_OutputSettings = new GV200MT.Component.AdvanceNumericUpDown();
             CB_OutputStatus_GB_GTJDC_OutputSettings = new System.Windows.Forms.CheckBox();
-            collapsableGroup13 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup13 = new CollapsableGroup();
             LB_QuitThreshold_Unit_GB_GTJDC_OutputSettings = new System.Windows.Forms.Label();
             LB_EnterThreshold_Unit_GB_GTJDC_OutputSettings = new System.Windows.Forms.Label();
             CB_EnterThreshold_GB_GTJDC_OutputSettings = new System.Windows.Forms.Label();
@@ -232,7 +229,7 @@ namespace GV300MT
             this.label161 = new System.Windows.Forms.Label();
             this.label164 = new System.Windows.Forms.Label();
             this.TP_GTACJ = new System.Windows.Forms.TabPage();
-            GB_GTACJ_MainSetting = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTACJ_MainSetting = new CollapsableGroup();
             CB_TriggerMode_GB_GTACJ_MainSetting = new System.Windows.Forms.ComboBox();
             this.label197 = new System.Windows.Forms.Label();
             this.label202 = new System.Windows.Forms.Label();
@@ -250,14 +247,14 @@ namespace GV300MT
             NUD_LEDFastFlash_GB_GTACJ_MainSetting = new GV200MT.Component.AdvanceNumericUpDown();
             this.label216 = new System.Windows.Forms.Label();
             NUD_ValetTimeTrigger_GB_GTACJ_MainSetting = new GV200MT.Component.AdvanceNumericUpDown();
-            GB_GTACJ_BasicSetting = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTACJ_BasicSetting = new CollapsableGroup();
             this.label214 = new System.Windows.Forms.Label();
             CB_CommandType_GB_GTACJ_BasicSetting = new System.Windows.Forms.ComboBox();
             this.panel64 = new System.Windows.Forms.Panel();
             LB_Brief_TP_GTACJ = new System.Windows.Forms.Label();
             LB_Caption_TP_GTACJ = new System.Windows.Forms.Label();
             this.TP_GTWLT = new System.Windows.Forms.TabPage();
-            collapsableGroup15 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup15 = new CollapsableGroup();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
             TB_PhoneNumber5_GB_GTHMC_PhoneNumberListSetting = new System.Windows.Forms.TextBox();
             this.label327 = new System.Windows.Forms.Label();
@@ -280,7 +277,7 @@ namespace GV300MT
             this.label331 = new System.Windows.Forms.Label();
             TB_PhoneNumber6_GB_GTHMC_PhoneNumberListSetting = new System.Windows.Forms.TextBox();
             this.label332 = new System.Windows.Forms.Label();
-            GB_GTWTL_MainSetting = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTWTL_MainSetting = new CollapsableGroup();
             CLB_CallFilter_GB_GTWLT_MainSettings = new System.Windows.Forms.CheckedListBox();
             NUD_StartIndex_GB_GTWLT_MainSetting = new GV200MT.Component.AdvanceNumericUpDown();
             NUD_EndIndex_GB_GTWLT_MainSetting = new GV200MT.Component.AdvanceNumericUpDown();
@@ -291,7 +288,7 @@ namespace GV300MT
             this.label341 = new System.Windows.Forms.Label();
             this.label340 = new System.Windows.Forms.Label();
             this.TP_GTHRM = new System.Windows.Forms.TabPage();
-            collapsableGroup16 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup16 = new CollapsableGroup();
             this.groupBox33 = new System.Windows.Forms.GroupBox();
             CB_CheckAllCANMask_GB_GTHRM_MaskSetting = new System.Windows.Forms.CheckBox();
             CLB_CANMask_GB_GTHRM_MaskSetting = new System.Windows.Forms.CheckedListBox();
@@ -324,7 +321,7 @@ namespace GV300MT
             this.label362 = new System.Windows.Forms.Label();
             this.TP_GTFFC = new System.Windows.Forms.TabPage();
             this.panel69 = new System.Windows.Forms.Panel();
-            collapsableGroup17 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup17 = new CollapsableGroup();
             this.label355 = new System.Windows.Forms.Label();
             NUD_FRIIGFReportInterval_GB_GTFFC_FRISettings = new GV200MT.Component.AdvanceNumericUpDown();
             this.label358 = new System.Windows.Forms.Label();
@@ -339,7 +336,7 @@ namespace GV300MT
             NUD_FRIIGNReportInterval_GB_GTFFC_FRISettings = new GV200MT.Component.AdvanceNumericUpDown();
             CB_FRIMode_GB_GTFFC_FRISettings = new System.Windows.Forms.ComboBox();
             this.label356 = new System.Windows.Forms.Label();
-            GB_GTFFC_ProritSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTFFC_ProritSettings = new CollapsableGroup();
             this.label353 = new System.Windows.Forms.Label();
             this.label354 = new System.Windows.Forms.Label();
             CB_Priotity_GB_GTFFC_PrioritySettings = new System.Windows.Forms.ComboBox();
@@ -349,7 +346,7 @@ namespace GV300MT
             this.label348 = new System.Windows.Forms.Label();
             this.TP_GTSSR = new System.Windows.Forms.TabPage();
             this.panel71 = new System.Windows.Forms.Panel();
-            GB_GTSSR_MainSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTSSR_MainSettings = new CollapsableGroup();
             this.label246 = new System.Windows.Forms.Label();
             NUM_LongStop_GTSSR = new GV200MT.Component.AdvanceNumericUpDown();
             this.label247 = new System.Windows.Forms.Label();
@@ -369,7 +366,7 @@ namespace GV300MT
             this.label366 = new System.Windows.Forms.Label();
             this.TP_GTJBS = new System.Windows.Forms.TabPage();
             this.panel73 = new System.Windows.Forms.Panel();
-            GB_GTJBS_MainSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTJBS_MainSettings = new CollapsableGroup();
             CB_EnableSiren_GB_GTJBS_MainSettings = new System.Windows.Forms.CheckBox();
             this.label249 = new System.Windows.Forms.Label();
             this.label250 = new System.Windows.Forms.Label();
@@ -391,14 +388,14 @@ namespace GV300MT
             NUD_SirenUpTimer_GB_GTJBS_MainSettings = new GV200MT.Component.AdvanceNumericUpDown();
             this.label386 = new System.Windows.Forms.Label();
             this.label380 = new System.Windows.Forms.Label();
-            collapsableGroup18 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup18 = new CollapsableGroup();
             this.label378 = new System.Windows.Forms.Label();
             CB_Mode_GB_GTJBS_MainSettings = new System.Windows.Forms.ComboBox();
             this.panel72 = new System.Windows.Forms.Panel();
             this.label376 = new System.Windows.Forms.Label();
             this.label377 = new System.Windows.Forms.Label();
             this.TP_GTACD = new System.Windows.Forms.TabPage();
-            collapsableGroup1 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup1 = new CollapsableGroup();
             CB_OutputID_GB_GTACD_MainSettings = new System.Windows.Forms.ComboBox();
             LB_ToggleTimer_GB_GTACD_OutputSettings = new System.Windows.Forms.Label();
             LB_OutputID_GB_GTACD_MainSettings = new System.Windows.Forms.Label();
@@ -407,7 +404,7 @@ namespace GV300MT
             LB_Duration_GB_GTACD_MainSettings = new System.Windows.Forms.Label();
             NUD_ToggleTimer_GB_GTACD_OutputSettings = new GV200MT.Component.AdvanceNumericUpDown();
             CB_OutputStatus_GB_GTACD_OutputSettings = new System.Windows.Forms.CheckBox();
-            GB_GTACD_MainSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTACD_MainSettings = new CollapsableGroup();
             this.label5 = new System.Windows.Forms.Label();
             LB_IButtonTimer_GB_GTACD_MainSettings = new System.Windows.Forms.Label();
             NUD_TemperatureTimer_GB_GTACD_MainSettings = new GV200MT.Component.AdvanceNumericUpDown();
@@ -418,7 +415,7 @@ namespace GV300MT
             this.label1 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
             this.TP_GTEFS = new System.Windows.Forms.TabPage();
-            collapsableGroup19 = new GV200MT.Class.Generic.CollapsableGroup();
+            collapsableGroup19 = new CollapsableGroup();
             this.label447 = new System.Windows.Forms.Label();
             NUD_ExDetectFrequencyIGF_GB_GTEFS_MainSettings = new GV200MT.Component.AdvanceNumericUpDown();
             this.label448 = new System.Windows.Forms.Label();
@@ -440,7 +437,7 @@ namespace GV300MT
             this.label4 = new System.Windows.Forms.Label();
             this.label7 = new System.Windows.Forms.Label();
             this.TP_GTIDA = new System.Windows.Forms.TabPage();
-            GB_GTIDA_OutputSettings = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTIDA_OutputSettings = new CollapsableGroup();
             CB_OutputID_GB_GTIDA_OutputSettings = new System.Windows.Forms.ComboBox();
             LB_ToggleTimes_GB_GTIDA_OutputSettings = new System.Windows.Forms.Label();
             LB_OutputID_GB_GTIDA_OutputSettings = new System.Windows.Forms.Label();
@@ -449,7 +446,7 @@ namespace GV300MT
             LB_Duration_GB_GTIDA_OutputSettings = new System.Windows.Forms.Label();
             NUD_ToggleTimes_GB_GTIDA_OutputSettings = new GV200MT.Component.AdvanceNumericUpDown();
             CB_OutputStatus_GB_GTIDA_OutputSettings = new System.Windows.Forms.CheckBox();
-            GB_GTIDA_IDNumberList = new GV200MT.Class.Generic.CollapsableGroup();
+            GB_GTIDA_IDNumberList = new CollapsableGroup();
             this.groupBox61 = new System.Windows.Forms.GroupBox();
             TB_PhoneNumber247_GB_GTIDA_PhoneNumberListSetting = new System.Windows.Forms.TextBox();
             TB_PhoneNumber244_GB_GTIDA_PhoneNumberListSetting = new System.Windows.Forms.TextBox();

@@ -1,7 +1,6 @@
 namespace GV300MT
 {
     using BSE.Windows.Forms;
-    using GlobalTranslation;
     using GV200MT.Component;
     using System;
     using System.ComponentModel;

@@ -1,0 +1,34 @@
+namespace GV300MT
+{
+    /// <summary>
+    /// A queued command. A ComplexCommand runs the steps of Command in turn (the step machine in
+    /// UpdateExecutiveStatusInner); a SingleCommand sends SingleCommand alone.
+    /// </summary>
+    public class ATCommand
+    {
+        public int ID;
+        public string Text;
+        public CommandType Type;
+        public string SendTime = "";
+        public string Result = "";
+        public object Obj;
+        // The step machine only takes replies for a command that is Executing
+        public CommandStatus Status = CommandStatus.Executing;
+        public CommandStatus CmdStatus = CommandStatus.Executing;
+        public CommandStep Step = CommandStep.StopSlowClock;
+        public string SingleCommand;
+        public string[] Command;
+        public bool bForceResendUntilSucceed;
+        public int iMessageHangup = 200;
+        public bool bReExecute;
+
+        public ATCommand(string cmd, string text, CommandType type)
+        {
+            ID = ++Program.iCmdIndex;
+            Text = text;
+            Type = type;
+            SingleCommand = cmd;
+            Command = new string[] { "AT+ESLP=0", "AT+CSUB", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", "AT+MCUCMD=16", cmd, "AT+ESLP=1" };
+        }
+    }
+}
