@@ -3,7 +3,6 @@ namespace GV300MT
     // Placeholders until the designer part and the command builder land.
     public partial class MainForm
     {
-        private void InitializeComponentPart7() { }
         private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse) { }
         private void ExecuteGTIDAALL() { }
     }
