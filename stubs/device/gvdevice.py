@@ -195,7 +195,12 @@ def main():
     ap.add_argument('--password', help='device password')
     ap.add_argument('--protocol-version', help='field 0 of +GT replies')
     ap.add_argument('--log', help='append every received line to this file')
+    ap.add_argument('--shim', action='store_true', help='only build the LD_PRELOAD library and print its path')
     a = ap.parse_args()
+    if a.shim:
+        build_shim()
+        print(SHIM)
+        return
     aver, vver, password, code = MODELS[a.model]
     a.aver = a.aver or aver
     a.vver = a.vver or vver

@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace GV.Tests
+{
+    /// <summary>
+    /// Runs a program's window on its own UI thread and acts as the user: finds controls by Name,
+    /// clicks them, pumps messages, and answers the message boxes and file dialogs that pop up.
+    /// </summary>
+    public static class Ui
+    {
+        public static readonly string RepoRoot = FindRepoRoot();
+
+        private static string FindRepoRoot()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(dir, "GVManageTools.slnx"))) dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        /// <summary>Runs body on a fresh STA thread, the one that owns every window the test opens.</summary>
+        public static void Run(Action body)
+        {
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                }
+            });
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            t.Join();
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        /// <summary>Pumps messages until done() holds; fails after timeoutMs.</summary>
+        public static void WaitFor(Func<bool> done, int timeoutMs = 20000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (sw.ElapsedMilliseconds > timeoutMs) throw new TimeoutException("condition not met in time");
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static void Pump(int ms)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < ms) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks a link label's link, as the mouse does.</summary>
+        public static void Click(LinkLabel link)
+        {
+            typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        public static ToolStripItem Item(Form form, string name)
+        {
+            foreach (Control c in All(form))
+            {
+                ToolStrip ts = c as ToolStrip;
+                if (ts == null) continue;
+                ToolStripItem found = FindItem(ts.Items, name);
+                if (found != null) return found;
+            }
+            foreach (ContextMenuStrip cms in ContextMenus(form))
+            {
+                ToolStripItem found = FindItem(cms.Items, name);
+                if (found != null) return found;
+            }
+            throw new ArgumentException("no tool strip item " + name);
+        }
+
+        private static IEnumerable<ContextMenuStrip> ContextMenus(Form form)
+        {
+            return All(form).Select(c => c.ContextMenuStrip).Where(c => c != null).Distinct();
+        }
+
+        private static ToolStripItem FindItem(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                if (i.Name == name) return i;
+                ToolStripDropDownItem dd = i as ToolStripDropDownItem;
+                if (dd != null && dd.HasDropDownItems)
+                {
+                    ToolStripItem found = FindItem(dd.DropDownItems, name);
+                    if (found != null) return found;
+                }
+            }
+            return null;
+        }
+
+        public static IEnumerable<Control> All(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (Control d in All(c)) yield return d;
+            }
+        }
+
+        /// <summary>The text of each message box that the user answered, in order.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>How the user answers a Yes/No question; a file dialog gets FileName.</summary>
+        public static DialogResult QuestionAnswer = DialogResult.Yes;
+        public static string FileName;
+        /// <summary>What the user does when another dialog opens (e.g. the COM Settings dialog).</summary>
+        public static Action<Form> OnDialog;
+
+        private static System.Windows.Forms.Timer userTimer;
+
+        /// <summary>
+        /// Starts the "user": a timer on the UI thread, which also runs inside modal dialogs, answering
+        /// each message box with OK (or QuestionAnswer), each file dialog with FileName, and handing any
+        /// other dialog to OnDialog.
+        /// </summary>
+        public static void StartUser()
+        {
+            Messages.Clear();
+            QuestionAnswer = DialogResult.Yes;
+            FileName = null;
+            OnDialog = null;
+            userTimer = new System.Windows.Forms.Timer { Interval = 50 };
+            userTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || !f.Modal) continue;
+                    if (f is GV300MT.GVMessageBox)
+                    {
+                        Messages.Add(Find<Label>(f, "LB_Message").Text);
+                        Button yes = Find<Button>(f, "btnYes");
+                        if (yes.Visible) Find<Button>(f, QuestionAnswer == DialogResult.Yes ? "btnYes" : "btnNo").PerformClick();
+                        else Find<Button>(f, "btnOK").PerformClick();
+                    }
+                    else if (f.GetType().FullName.Contains("FileDialog") && FileName != null)
+                    {
+                        ComboBox name = All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        name.Text = FileName;
+                        FileName = null;
+                        All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open" || b.Text == "&Save" || b.Text == "&Open").PerformClick();
+                    }
+                    else if (OnDialog != null && !f.GetType().FullName.Contains("FileDialog"))
+                    {
+                        OnDialog(f);
+                    }
+                }
+            };
+            userTimer.Start();
+        }
+    }
+}
