@@ -129,10 +129,12 @@ namespace GV300MT
                     ac.Result});
 			
 			lvi.Tag = ac;
-			ac.Obj = lvi;
+			// A re-executed command keeps its row; only its send time changes.
+			if (this.LV_ATLog.Items.Contains((ListViewItem)ac.Obj))
+				((ListViewItem)ac.Obj).SubItems[2].Text = ac.SendTime;
+			else
+				ac.Obj = lvi;
 			
-            // The row was just built, so it is never already in the list. A re-executed command
-            // gets a new row here, and its earlier row stays in the log.
             if (!this.LV_ATLog.Items.Contains((ListViewItem)ac.Obj))
             {
                 this.LV_ATLog.Items.Add((ListViewItem)ac.Obj);

@@ -44,5 +44,65 @@ namespace GV.Tests.GV300
                     Assert.Equal("AT+GTBSI?\"gv300w\"", device.Received.Last());
                 });
         }
+
+        [Fact]
+        public void ConnectButtonDisconnectsAndConnectsAgain()
+        {
+            using (Device device = new Device("GV300W"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv300.Start(device);
+                    ToolStripItem toggle = Ui.Item(form, "TSB_SwitchConnection");
+                    Assert.Equal("Disconnect to COM", toggle.Text);
+                    toggle.PerformClick();
+                    Assert.Equal("Connect to COM", toggle.Text);
+                    Assert.StartsWith("Nothing is Opened, IMEI is N/A", Gv300.StatusText(form));
+
+                    Ui.WaitFor(() => toggle.Enabled);
+                    toggle.PerformClick();
+                    Ui.WaitFor(() => Program.Device_IMEI != "N/A" && Gv300.Idle(form));
+                    Assert.Equal("Disconnect to COM", toggle.Text);
+                    Assert.Contains(device.Port + " is Opened, IMEI is 865123456789012", Gv300.StatusText(form));
+                    Assert.Equal(2, device.Received.Count(l => l == "AT+CSUB"));
+                });
+        }
+
+        [Fact]
+        public void AnotherFirmwareVersionRaisesTheWarning()
+        {
+            using (Device device = new Device("GV300W", "--aver 02"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv300.Start(device);
+                    Assert.Contains("Software Version is A02V05", Gv300.StatusText(form));
+                    ToolStripItem warnings = Ui.Item(form, "TSB_WarningCount");
+                    Assert.True(warnings.Visible);
+                    Assert.Equal("1", warnings.Text);
+                    Assert.Equal("Sorry, current firmware version of your unit might be not suitable to work with this version of GV300W Manage Tool, it seems more higher.\r\nFor more details, please check 'Help->About'.",
+                        Ui.Component<NotifyIcon>(form, "NI_Main").BalloonTipText);
+                });
+        }
+
+        [Fact]
+        public void GtcfgSendChangesThePassword()
+        {
+            using (Device device = new Device("GV300W"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv300.Start(device);
+                    Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTCFG"));
+                    Ui.Find<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting").Text = "newpwd";
+                    Ui.Find<Button>(form, "btnExecuteCmd").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 1);
+                    Assert.Equal("Save settings successfully", Ui.Messages[0]);
+                    Assert.StartsWith("AT+GTCFG=gv300w,newpwd,", device.Received.Last());
+
+                    // Later commands carry the new password, which the device now takes
+                    Ui.Find<Button>(form, "btnRead").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 2);
+                    Assert.Equal("AT+GTCFG?\"newpwd\"", device.Received.Last());
+                    Assert.Equal("Read settings successfully", Ui.Messages[1]);
+                });
+        }
     }
 }

@@ -34,7 +34,9 @@ namespace GV.Tests
         public static MainForm Start(Device device)
         {
             EnterWorkFolder();
+            // Program's state as a fresh process has it
             Program.strPassword = "gv300w";
+            Program.iCmdIndex = 0;
             Ui.StartUser();
             if (device != null) ConnectTo(device.Port);
             else Ui.OnDialog = f => { if (f is ConnectionSetting) Ui.Find<Button>(f, "btnCancel").PerformClick(); };

@@ -72,6 +72,21 @@ namespace GV.Tests
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
         }
 
+        /// <summary>Right-clicks owner and picks the item of its context menu (Opening runs first, as with the mouse).</summary>
+        public static void ContextClick(Control owner, string name)
+        {
+            ContextMenuStrip menu = owner.ContextMenuStrip;
+            menu.Show(owner, System.Drawing.Point.Empty);
+            FindItem(menu.Items, name).PerformClick();
+            menu.Close();
+        }
+
+        /// <summary>A component of the form that is no control (a tooltip, the tray icon), by its field name.</summary>
+        public static T Component<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
         public static ToolStripItem Item(Form form, string name)
         {
             foreach (Control c in All(form))
@@ -152,20 +167,26 @@ namespace GV.Tests
                         if (yes.Visible) Find<Button>(f, QuestionAnswer == DialogResult.Yes ? "btnYes" : "btnNo").PerformClick();
                         else Find<Button>(f, "btnOK").PerformClick();
                     }
-                    else if (f.GetType().FullName.Contains("FileDialog") && FileName != null)
+                    else if (IsFileDialog(f) && FileName != null)
                     {
                         ComboBox name = All(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                         name.Text = FileName;
                         FileName = null;
                         All(f).OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open" || b.Text == "&Save" || b.Text == "&Open").PerformClick();
                     }
-                    else if (OnDialog != null && !f.GetType().FullName.Contains("FileDialog"))
+                    else if (OnDialog != null && !IsFileDialog(f))
                     {
                         OnDialog(f);
                     }
                 }
             };
             userTimer.Start();
+        }
+
+        /// <summary>Mono's managed file dialog runs in a form of type CommonDialog.DialogForm.</summary>
+        private static bool IsFileDialog(Form f)
+        {
+            return f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm";
         }
     }
 }
