@@ -908,15 +908,6 @@ namespace GV300MT
                                             else
                                             {
                                                 new GVMessageBox("Save settings successfully", Program.SOFTWARE_NAME, true).ShowDialog();
-                                                // The test is > 0, so "GTCFG" has to appear after
-                                                // the first character of the text. A non-empty new
-                                                // password becomes the one used for later commands
-                                                // and echo prefixes.
-                                                if (atLastCommand.Text.IndexOf("GTCFG") > 0 && string.IsNullOrEmpty(TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim()) == false)
-                                                {
-                                                    Program.strPassword = TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim();
-                                                    UpdateAllCommandBox("EVENT");
-                                                }
                                             }
                                         }
                                         break;
@@ -928,6 +919,15 @@ namespace GV300MT
                                 }
                             }
                         }
+                    }
+
+                    // A confirmed single GTCFG write, prompt shown or not: a non-empty new password
+                    // becomes the one used for later commands and echo prefixes. The test is > 0,
+                    // so "GTCFG" has to appear after the first character of the text.
+                    if (cmdStatus == CommandStatus.OK && executeATCommandHandlers == null && atLastCommand.Text.IndexOf("Read") < 0 && atLastCommand.Text.IndexOf("GTCFG") > 0 && string.IsNullOrEmpty(TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim()) == false)
+                    {
+                        Program.strPassword = TB_NewPassword_GB_GTCFG_OtherSetting.Text.Trim();
+                        UpdateAllCommandBox("EVENT");
                     }
 
                     if (executeATCommandHandlers != null)

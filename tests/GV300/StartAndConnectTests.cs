@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Windows.Forms;
 using GV300MT;
+using Torvanor_GV300_Manage_Tool_CSharp.Properties;
 using Xunit;
 
 namespace GV.Tests.GV300
@@ -102,6 +103,39 @@ namespace GV.Tests.GV300
                     Ui.WaitFor(() => Ui.Messages.Count == 2);
                     Assert.Equal("AT+GTCFG?\"newpwd\"", device.Received.Last());
                     Assert.Equal("Read settings successfully", Ui.Messages[1]);
+                });
+        }
+
+        [Fact]
+        public void GtcfgSendChangesThePasswordWithPromptsHidden()
+        {
+            using (Device device = new Device("GV300W"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv300.Start(device);
+                    try
+                    {
+                        Ui.OnDialog = f =>
+                        {
+                            Ui.Find<CheckBox>(f, "CB_HiddenPromptAfterFinished").Checked = true;
+                            Ui.Find<Button>(f, "btnOK").PerformClick();
+                        };
+                        Ui.Item(form, "TSMI_Options").PerformClick();
+                        Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTCFG"));
+                        Ui.Find<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting").Text = "newpwd";
+                        Ui.Find<Button>(form, "btnExecuteCmd").PerformClick();
+                        ListView log = Ui.Find<ListView>(form, "LV_ATLog");
+                        Ui.WaitFor(() => log.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "Write GTCFG" && i.SubItems[3].Text == "OK"));
+
+                        Ui.Find<Button>(form, "btnRead").PerformClick();
+                        Ui.WaitFor(() => log.Items.Cast<ListViewItem>().Any(i => i.SubItems[1].Text == "Read GTCFG" && i.SubItems[3].Text != "Executing"));
+                        Assert.Equal("AT+GTCFG?\"newpwd\"", device.Received.Last());
+                    }
+                    finally
+                    {
+                        Settings.Default.HiddenPromptAfterFinished = false;
+                        Settings.Default.Save();
+                    }
                 });
         }
     }
