@@ -4,10 +4,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Management;
-using BSE.Windows.Forms;
 using System.Resources;
-
-using GV200MT.Component;
 
 #endregion
 

@@ -9,7 +9,6 @@ namespace GV200MT {
     using System.ComponentModel;
     using System.IO;
     using System.Resources;
-    using BSE.Windows.Forms;
     using System.IO.Ports;
     using System.Xml.Serialization;
 

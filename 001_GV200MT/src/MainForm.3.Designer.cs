@@ -1,4 +1,3 @@
-using GV200MT.Component;
 
 namespace GV200MT
 {

@@ -2,10 +2,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using BSE.Windows.Forms;
-using GV200MT.Component;
-using GV200MT.Component.TreeView;
-using GV200MT.Component.Tsc;
 
 namespace GV200MT
 {

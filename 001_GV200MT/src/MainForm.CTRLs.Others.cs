@@ -100,9 +100,9 @@ namespace GV200MT
         /// </summary>
         void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
         {
-            // An NA status is not a final result and is not counted. IDs that are not in
+            // An Executing status is not a final result and is not counted. IDs that are not in
             // dicCommands belong to other commands and are ignored.
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.NA)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
                 this.iExecutiveCommandCounter++;
                 if (bSuccess == CommandStatus.OK) this.dicCommands.Remove(atc.ID.ToString());
@@ -199,7 +199,7 @@ namespace GV200MT
         /// </summary>
         void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.NA)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
                 this.iExecutiveCommandCounter++;
                 if (bSuccess == CommandStatus.OK) this.dicCommands.Remove(atc.ID.ToString());
@@ -327,7 +327,7 @@ namespace GV200MT
         /// </summary>
         void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.NA)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
                 this.iExecutiveCommandCounter++;
                 if (bSuccess == CommandStatus.OK)
@@ -431,7 +431,7 @@ namespace GV200MT
         /// </summary>
         void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.NA)
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
                 this.iExecutiveCommandCounter++;
                 if (bSuccess == CommandStatus.OK) this.dicCommands.Remove(atc.ID.ToString());

@@ -1,6 +1,3 @@
-using GV200MT.Component;
-using GV200MT.Helper;
-
 namespace GV200MT
 {
     partial class MainForm

@@ -339,13 +339,6 @@ namespace GV200MT
             }
         }
 
-        public enum SENDDATA_RESULT
-        {
-            TRUE,
-            FALSE,
-            FAILED
-        }
-
         /// <summary>
         /// TRUE means written, FALSE means no open port or an empty command, and FAILED means the
         /// write threw. WriteLine appends the "\r\n" NewLine.
@@ -636,8 +629,6 @@ namespace GV200MT
 
 
         #region Core Functions
-
-        delegate void delegateUpdateStatus(object parm, object reserved, object nouse);
 
         /// <summary>
         /// Step machine for the current command, fed by device replies and by the timeout tick. On
