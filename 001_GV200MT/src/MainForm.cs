@@ -307,7 +307,7 @@ namespace GV200MT
 
             spCOM = new SerialPort(strPortName, int.Parse(strBaudRate), parityMode, iDataBits, stopBits);
             spCOM.Encoding = Encoding.ASCII;
-            spCOM.ReceivedBytesThreshold = 1;
+            MonoSerialPort.SetReceivedBytesThreshold(spCOM, 1);
             spCOM.NewLine = "\r\n";
             spCOM.RtsEnable = true;
             spCOM.DtrEnable = true;
@@ -318,6 +318,7 @@ namespace GV200MT
                 // Reset before opening, otherwise DataReceived would drop every reply.
                 m_IsTryToClosePort = false;
                 spCOM.Open();
+                MonoSerialPort.StartReader(spCOM, spCOM_DataReceived);
                 if (!spCOM.IsOpen)
                 {
                     spCOM = null;
