@@ -577,7 +577,7 @@ namespace GV200MT
                 if (needMask && !TSSB_ExecuteAll.Enabled)
                 {
                     //Read IMEI & Version
-                    if (atLastCommand.Text.Equals("Read IMEI") || atLastCommand.Text.Equals("Read IMEI & Version"))
+                    if (atLastCommand != null && (atLastCommand.Text.Equals("Read IMEI") || atLastCommand.Text.Equals("Read IMEI & Version")))
                     {
                         if (atLastCommand.Status != CommandStatus.OK)
                         {
