@@ -1,3 +1,5 @@
+using System;
+
 namespace GV200MT
 {
     /// <summary>
@@ -9,7 +11,7 @@ namespace GV200MT
         public int ID;
         public string Text;
         public CommandType Type;
-        public string SendTime = "";
+        public string SendTime;
         public string Result = "";
         public object Obj;
         // The step machine only takes replies for a command that is Executing
@@ -28,6 +30,7 @@ namespace GV200MT
             Text = text;
             Type = type;
             SingleCommand = cmd;
+            SendTime = DateTime.Now.ToString();
             Command = new string[] { "AT+ESLP=0", "AT+CSUB", "AT+EGMR=0,7", cmd, "AT+ESLP=1" };
         }
     }
