@@ -822,7 +822,7 @@ namespace GV200MT
                                 bBehind = true;
                             }
                             iWarningCount++;
-                            if (iWarningCount <= -1)
+                            if (iWarningCount <= 1)
                             {
                                 NI_Main.BalloonTipText = string.Format("Sorry, current firmware version of your unit might be not suitable to work with this version of {0}, {1}.\r\nFor more details, please check 'Help->About'.",
                                     Program.SOFTWARE_NAME, bBehind ? "it seems more higher" : "it seems more lower");

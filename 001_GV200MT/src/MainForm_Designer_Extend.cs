@@ -227,9 +227,9 @@ namespace GV200MT
 		{
 			// The IMEI and version read is sent before the command boxes are rebuilt, so the
 			// rebuilt text can use whatever that command returns.
-			ExecuteCmd("AT+CSUB","Read IMEI & Version", CommandType.ComplexCommand);			
+			ExecuteCmd("AT","Read IMEI & Version", CommandType.ComplexCommand);			
 			
-			UpdateAllCommandBox( "");
+			UpdateAllCommandBox( "EVENT");
 		}
 		#endregion
 		
@@ -304,7 +304,7 @@ namespace GV200MT
 			{
 				if (TC_MainLayout.SelectedTab == TP_FMI0)
 				{
-					btnRead.Enabled = false ;
+					btnRead.Enabled = true ;
 				}
 				else
 					btnRead.Enabled = false ;

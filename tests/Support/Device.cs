@@ -15,6 +15,7 @@ namespace GV.Tests
         private readonly Process process;
         public readonly string Port;
         public readonly string LogFile;
+        public const string Imei = "865123456789012";
 
         public Device(string model, string extraArgs = "")
         {

@@ -1,0 +1,89 @@
+using System.Linq;
+using System.Windows.Forms;
+using GV200MT;
+using Xunit;
+
+namespace GV.Tests.GV200
+{
+    public class JobTests
+    {
+        [Fact]
+        public void ConnectsThroughComSettingsAndProbesTheIdentity()
+        {
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    TabControl pages = Ui.Find<TabControl>(form, "TC_MainLayout");
+                    Assert.Equal(36, pages.TabPages.Count);
+                    Assert.Equal("TP_Welcome", pages.TabPages[0].Name);
+                    Assert.Contains("Software Version is A01V02", App.StatusText(form));
+                    Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7", "AT" }, device.Received);
+                    Assert.Empty(Ui.Messages);
+                });
+        }
+
+        [Fact]
+        public void WrongPasswordEndsASendInPasswordError()
+        {
+            using (Device device = new Device("GV200", "--password secret"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTFMI3"));
+                    Ui.Find<Button>(form, "btnExecuteCmd").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 1);
+                    Assert.Equal("Save settings failed. The reason is PasswordError", Ui.Messages[0]);
+                });
+        }
+
+        [Fact]
+        public void SendThenReadBringsThePageBack()
+        {
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTFMI0"));
+                    NumericUpDown ping = Ui.Find<NumericUpDown>(form, "NUD_PingInterval_GB_FMI0_BasicSettings");
+                    CheckedListBox mask = Ui.Find<CheckedListBox>(form, "CLB_FMIReportMask_GB_GTFMI0_ReportSettings");
+                    ping.Value = 7;
+                    mask.SetItemChecked(2, true);
+                    Ui.Find<Button>(form, "btnExecuteCmd").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 1);
+                    Assert.Equal("Save settings successfully", Ui.Messages[0]);
+                    Assert.StartsWith("AT+GTFMI=gv200,0,", device.Received.Last());
+
+                    ping.Value = 1;
+                    mask.SetItemChecked(2, false);
+                    Button read = Ui.Find<Button>(form, "btnRead");
+                    Assert.True(read.Enabled);
+                    read.PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 2);
+                    Assert.Equal("Read settings successfully", Ui.Messages[1]);
+                    Assert.Equal(7, ping.Value);
+                    Assert.True(mask.GetItemChecked(2));
+                });
+        }
+
+        [Fact]
+        public void ReadAllThenSendAllEachEndInOneSuccessMessage()
+        {
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    Ui.Item(form, "TSB_RealAllConfiguration").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count > 0 && App.Idle(form), 60000);
+                    Assert.Equal(new[] { "Read all settings successfully." }, Ui.Messages);
+
+                    int iSent = device.Received.Length;
+                    Ui.Item(form, "TSSB_ExecuteAll").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count > 1 && App.Idle(form), 60000);
+                    Assert.Equal("Write all settings successfully.", Ui.Messages[1]);
+                    Assert.Equal(2, Ui.Messages.Count);
+                    Assert.True(device.Received.Skip(iSent).Any(l => l.StartsWith("AT+GTFMI=gv200,3,")), string.Join("\n", device.Received.Skip(iSent)));
+                });
+        }
+    }
+}

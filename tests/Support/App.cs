@@ -1,0 +1,55 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace GV.Tests
+{
+    /// <summary>Starts a program's MainForm as its Program does, connected to a device stand-in.</summary>
+    public static class App
+    {
+        /// <summary>A fresh working folder holding the program's Config/MetaData, as its own folder does.</summary>
+        public static void EnterWorkFolder(string programFolder)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "gvmt-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "Config"));
+            File.Copy(Path.Combine(Ui.RepoRoot, programFolder, "Config", "MetaData"), Path.Combine(dir, "Config", "MetaData"));
+            Environment.CurrentDirectory = dir;
+        }
+
+        /// <summary>The user picks port in the COM Settings dialog and connects.</summary>
+        public static void ConnectTo(string port)
+        {
+            Ui.OnDialog = f =>
+            {
+                if (f.Name != "ConnectionSetting") return;
+                Ui.Find<ComboBox>(f, "CB_PortName").SelectedItem = port;
+                Ui.Find<Button>(f, "btnConnect").PerformClick();
+            };
+        }
+
+        /// <summary>Starts the main form; with a device, connects to it and waits for the identity probe.</summary>
+        public static T Start<T>(Device device, string programFolder, Func<T> create) where T : Form
+        {
+            EnterWorkFolder(programFolder);
+            Ui.StartUser();
+            if (device != null) ConnectTo(device.Port);
+            else Ui.OnDialog = f => { if (f.Name == "ConnectionSetting") Ui.Find<Button>(f, "btnCancel").PerformClick(); };
+            T form = create();
+            form.Show();
+            if (device != null)
+                Ui.WaitFor(() => StatusText(form).Contains("IMEI is " + Device.Imei) && Idle(form));
+            return form;
+        }
+
+        public static string StatusText(Form form)
+        {
+            return Ui.Item(form, "TSSB_CurrentStatus").Text;
+        }
+
+        /// <summary>No command is queued or running.</summary>
+        public static bool Idle(Form form)
+        {
+            return Ui.Item(form, "TSSL_SystemStatus").Text == "Executing: N/A, Waiting: 0 commands";
+        }
+    }
+}
