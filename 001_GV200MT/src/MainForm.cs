@@ -307,7 +307,7 @@ namespace GV200MT
 
             spCOM = new SerialPort(strPortName, int.Parse(strBaudRate), parityMode, iDataBits, stopBits);
             spCOM.Encoding = Encoding.ASCII;
-            spCOM.ReceivedBytesThreshold = 1;
+            MonoSerialPort.SetReceivedBytesThreshold(spCOM, 1);
             spCOM.NewLine = "\r\n";
             spCOM.RtsEnable = true;
             spCOM.DtrEnable = true;
@@ -318,6 +318,7 @@ namespace GV200MT
                 // Reset before opening, otherwise DataReceived would drop every reply.
                 m_IsTryToClosePort = false;
                 spCOM.Open();
+                MonoSerialPort.StartReader(spCOM, spCOM_DataReceived);
                 if (!spCOM.IsOpen)
                 {
                     spCOM = null;
@@ -337,13 +338,6 @@ namespace GV200MT
                     string.Format("Sorry, there are some issues with {0}, it can't be opened\r\n{1}", strPortName, ex.Message),
                     Program.SOFTWARE_NAME, false).ShowDialog();
             }
-        }
-
-        public enum SENDDATA_RESULT
-        {
-            TRUE,
-            FALSE,
-            FAILED
         }
 
         /// <summary>
@@ -637,8 +631,6 @@ namespace GV200MT
 
         #region Core Functions
 
-        delegate void delegateUpdateStatus(object parm, object reserved, object nouse);
-
         /// <summary>
         /// Step machine for the current command, fed by device replies and by the timeout tick. On
         /// OK it advances StopSlowClock → ReadVersion → ReadIMEI → ExecuteCommand, sending
@@ -830,7 +822,7 @@ namespace GV200MT
                                 bBehind = true;
                             }
                             iWarningCount++;
-                            if (iWarningCount <= -1)
+                            if (iWarningCount <= 1)
                             {
                                 NI_Main.BalloonTipText = string.Format("Sorry, current firmware version of your unit might be not suitable to work with this version of {0}, {1}.\r\nFor more details, please check 'Help->About'.",
                                     Program.SOFTWARE_NAME, bBehind ? "it seems more higher" : "it seems more lower");
