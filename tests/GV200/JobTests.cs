@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using GV200MT;
@@ -84,6 +85,33 @@ namespace GV.Tests.GV200
                     Assert.Equal(2, Ui.Messages.Count);
                     Assert.True(device.Received.Skip(iSent).Any(l => l.StartsWith("AT+GTFMI=gv200,3,")), string.Join("\n", device.Received.Skip(iSent)));
                 });
+        }
+
+        [Fact]
+        public void SavedConfigurationLoadsIntoAFreshForm()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "gv200-" + System.Guid.NewGuid().ToString("N") + ".garmin");
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI3_BasicSettings").Text = "Hello";
+                    Ui.Find<ComboBox>(form, "CB_DataType_CB_GTFMI10_BasicSettings").SelectedIndex = 3;
+                    Ui.Find<NumericUpDown>(form, "NUD_PingInterval_GB_FMI0_BasicSettings").Value = 9;
+                    Ui.FileName = file;
+                    Ui.Item(form, "TSB_SaveAllConfiguration").PerformClick();
+                    Assert.Equal(new[] { "Saving all configuration is successful!" }, Ui.Messages);
+                    form.Close();
+
+                    form = Gv200.Start(device);
+                    Ui.FileName = file;
+                    Ui.Item(form, "TSB_RealAllConfigurationFromFile").PerformClick();
+                    Assert.Equal(new[] { "Loading all configuration is successful!" }, Ui.Messages);
+                    Assert.Equal("Hello", Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI3_BasicSettings").Text);
+                    Assert.Equal(3, Ui.Find<ComboBox>(form, "CB_DataType_CB_GTFMI10_BasicSettings").SelectedIndex);
+                    Assert.Equal(9, Ui.Find<NumericUpDown>(form, "NUD_PingInterval_GB_FMI0_BasicSettings").Value);
+                });
+            File.Delete(file);
         }
     }
 }
