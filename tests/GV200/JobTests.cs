@@ -25,6 +25,24 @@ namespace GV.Tests.GV200
         }
 
         [Fact]
+        public void EachLinkShowsItsPage()
+        {
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    TabControl pages = Ui.Find<TabControl>(form, "TC_MainLayout");
+                    LinkLabel[] links = Ui.All(form).OfType<LinkLabel>().Where(l => l.Name.StartsWith("LL_")).ToArray();
+                    Assert.Equal(36, links.Length);
+                    foreach (LinkLabel link in links)
+                    {
+                        Ui.Click(link);
+                        Assert.Equal(link.Name == "LL_ConnectionSetting" ? "TP_Welcome" : link.Name.Replace("LL_GTFMI", "TP_GTFMI").Replace("TP_GTFMI0", "TP_FMI0"), pages.SelectedTab.Name);
+                    }
+                });
+        }
+
+        [Fact]
         public void WrongPasswordEndsASendInPasswordError()
         {
             using (Device device = new Device("GV200", "--password secret"))
