@@ -4,7 +4,5 @@ namespace GV300MT
     public partial class MainForm
     {
         private void InitializeComponentPart7() { }
-        private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse) { }
-        private void ExecuteGTIDAALL() { }
     }
 }

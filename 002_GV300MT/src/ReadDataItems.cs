@@ -13,6 +13,12 @@ namespace GV300MT
         public bool OutputActive;
         public int Duration;
         public int ToggleTimes;
+
+        public override string ToString()
+        {
+            return string.Format("AT+GTIOB={0},{1},{2:X},{3:X},{4},{5:X},{6},{7},{8},,,,,FFFF$",
+                Program.strPassword, IOBID, InputMask, TriggerMask, SamplePeriod, OutputID, OutputActive ? 1 : 0, Duration, ToggleTimes);
+        }
     }
 
     public class READDATA_GTCMD_ITEM
@@ -20,6 +26,13 @@ namespace GV300MT
         public int Mode;
         public int StoreCmdID;
         public string CommandString;
+
+        // The reply has no mode: an empty command string is mode 0 (delete)
+        public override string ToString()
+        {
+            return string.Format("AT+GTCMD={0},{1},{2},,,,,FFFF$",
+                Program.strPassword, StoreCmdID, Mode == 0 ? "" : CommandString);
+        }
     }
 
     public class READDATA_GTGEO_ITEM
@@ -36,6 +49,12 @@ namespace GV300MT
         public int ToggleTimes;
         public int TriggerMode;
         public int TriggerReport;
+
+        public override string ToString()
+        {
+            return string.Format("AT+GTGEO={0},{1},{2},{3},{4},{5},{6},{7:X},{8},{9},{10},{11},{12},,,,,FFFF$",
+                Program.strPassword, GEOID, Mode, Longitude, Latitude, Radius, CheckInterval, OutputID, OutputStatus ? 1 : 0, Duration, ToggleTimes, TriggerMode, TriggerReport);
+        }
     }
 
     public class READDATA_GTUDF_ITEM
@@ -50,6 +69,13 @@ namespace GV300MT
         public int StocmdAck;
         public long InpeoMask;
         public long OutpeoMask;
+
+        // StocmdIDMask is cut to 32 bits: a reply of 8 hex digits reads back negative
+        public override string ToString()
+        {
+            return string.Format("AT+GTUDF={0},{1},{2},{3:X},{4},{5:X},{6:X},{7:X},{8},{9:X},{10:X},,,,,FFFF$",
+                Program.strPassword, Mode, GroupID, InputIDMask, DebounceTime, InzizoMask, OutzizoMask, (uint)StocmdIDMask, StocmdAck, InpeoMask, OutpeoMask);
+        }
     }
 
     public class READDATA_GTFFC_ITEM
@@ -61,6 +87,12 @@ namespace GV300MT
         public int FRIReportDistance;
         public int FRIReportMileage;
         public int FRIIGFReportInterval;
+
+        public override string ToString()
+        {
+            return string.Format("AT+GTFFC={0},{1},{2},{3},{4},{5},{6},{7},,,,,FFFF$",
+                Program.strPassword, Priority, Mode, FRIMode, FRIIGNReportInterval, FRIReportDistance, FRIReportMileage, FRIIGFReportInterval);
+        }
     }
 
     public class READDATA_GTTMP_ITEM
@@ -76,6 +108,12 @@ namespace GV300MT
         public bool outputStatus;
         public int duration;
         public int toggleTimes;
+
+        public override string ToString()
+        {
+            return string.Format("AT+GTTMP={0},{1},{2},{3},,,{4},{5},,,{6},{7},,,{8},{9},{10},{11},,,,,FFFF$",
+                Program.strPassword, alarmID, mode, sensorID, lowTmp, highTmp, validity, sendInterval, outputID, outputStatus ? 1 : 0, duration, toggleTimes);
+        }
     }
 
     public struct FSCNode
@@ -93,6 +131,16 @@ namespace GV300MT
         public int numOfNode;
         // One slot for each value/percent pair of the page (GTFSC_VALUE_LIST)
         public FSCNode[] node = new FSCNode[11];
+
+        // numOfNode value/percent pairs from field 9 on; fields 2 and 7 stay empty
+        public override string ToString()
+        {
+            System.Text.StringBuilder sb = new System.Text.StringBuilder(string.Format("AT+GTFSC={0},,{1},{2},{3},{4},,{5},",
+                Program.strPassword, tableID, sensorType, enable ? 1 : 0, maxTankVolume, numOfNode));
+            for (int i = 0; i < numOfNode; i++)
+                sb.AppendFormat("{0},{1},", node[i].value, node[i].percent);
+            return sb.Append(",,,,FFFF$").ToString();
+        }
     }
 
     public class READDATA_GTPEO_ITEM
@@ -108,5 +156,23 @@ namespace GV300MT
         public bool OutputStatus;
         public int Duration;
         public int ToggleTimes;
+
+        // As PEOStr (MainForm.17.cs): a "longitude,latitude," pair for each point Startindex..Endindex
+        public override string ToString()
+        {
+            string[] points = { Longitude1, Latitude1, Longitude2, Latitude2, Longitude3, Latitude3, Longitude4, Latitude4, Longitude5, Latitude5,
+                                Longitude6, Latitude6, Longitude7, Latitude7, Longitude8, Latitude8, Longitude9, Latitude9, Longitude10, Latitude10 };
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            int i = Startindex;
+            do
+            {
+                if (i >= 1 && i <= 10)
+                    sb.Append(points[2 * i - 2] + "," + points[2 * i - 1] + ",");
+                i++;
+            }
+            while (i <= Endindex);
+            return string.Format("AT+GTPEO={0},{1},{2},{3},{4},{5}{6},{7:X},{8},{9},{10},,,,,FFFF$",
+                Program.strPassword, GEOID, Mode, Startindex, Endindex, sb, CheckInterval, OutputID, OutputStatus ? 1 : 0, Duration, ToggleTimes);
+        }
     }
 }
