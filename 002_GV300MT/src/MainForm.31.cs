@@ -337,31 +337,33 @@ namespace GV300MT
                     cmdString = String.Format("AT+GTRMD={0},{1},,,,,FFFF$", Program.strPassword, String.Join(",", rmdFields.ToArray()));
                     break;
                 case "GTPEO":
+                    // The points are taken as the boxes show them: after the slot selector sets a
+                    // box's Text, its Value can lag behind.
                     READDATA_GTPEO_ITEM peoItem = new READDATA_GTPEO_ITEM {
                         GEOID = CB_GEOID_GB_GTPEO_GeoFenceSetting.SelectedIndex,
                         Mode = CB_Mode_GB_GTPEO_GeoFenceSetting.SelectedIndex,
                         Startindex = (int)NUD_Startindex_GB_GTPEO_GeoFenceSetting.Value,
                         Endindex = (int)NUD_Endindex_GB_GTPEO_GeoFenceSetting.Value,
-                        Longitude1 = PEOPoint(NUD_Longitude1_GB_GTPEO_GeoFenceSetting),
-                        Latitude1 = PEOPoint(NUD_Latitude1_GB_GTPEO_GeoFenceSetting),
-                        Longitude2 = PEOPoint(NUD_Longitude2_GB_GTPEO_GeoFenceSetting),
-                        Latitude2 = PEOPoint(NUD_Latitude2_GB_GTPEO_GeoFenceSetting),
-                        Longitude3 = PEOPoint(NUD_Longitude3_GB_GTPEO_GeoFenceSetting),
-                        Latitude3 = PEOPoint(NUD_Latitude3_GB_GTPEO_GeoFenceSetting),
-                        Longitude4 = PEOPoint(NUD_Longitude4_GB_GTPEO_GeoFenceSetting),
-                        Latitude4 = PEOPoint(NUD_Latitude4_GB_GTPEO_GeoFenceSetting),
-                        Longitude5 = PEOPoint(NUD_Longitude5_GB_GTPEO_GeoFenceSetting),
-                        Latitude5 = PEOPoint(NUD_Latitude5_GB_GTPEO_GeoFenceSetting),
-                        Longitude6 = PEOPoint(NUD_Longitude6_GB_GTPEO_GeoFenceSetting),
-                        Latitude6 = PEOPoint(NUD_Latitude6_GB_GTPEO_GeoFenceSetting),
-                        Longitude7 = PEOPoint(NUD_Longitude7_GB_GTPEO_GeoFenceSetting),
-                        Latitude7 = PEOPoint(NUD_Latitude7_GB_GTPEO_GeoFenceSetting),
-                        Longitude8 = PEOPoint(NUD_Longitude8_GB_GTPEO_GeoFenceSetting),
-                        Latitude8 = PEOPoint(NUD_Latitude8_GB_GTPEO_GeoFenceSetting),
-                        Longitude9 = PEOPoint(NUD_Longitude9_GB_GTPEO_GeoFenceSetting),
-                        Latitude9 = PEOPoint(NUD_Latitude9_GB_GTPEO_GeoFenceSetting),
-                        Longitude10 = PEOPoint(NUD_Longitude10_GB_GTPEO_GeoFenceSetting),
-                        Latitude10 = PEOPoint(NUD_Latitude10_GB_GTPEO_GeoFenceSetting),
+                        Longitude1 = NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude1 = NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude2 = NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude2 = NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude3 = NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude3 = NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude4 = NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude4 = NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude5 = NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude5 = NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude6 = NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude6 = NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude7 = NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude7 = NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude8 = NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude8 = NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude9 = NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude9 = NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text,
+                        Longitude10 = NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text,
+                        Latitude10 = NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text,
                         CheckInterval = (int)NUD_CheckInterval_GB_GTPEO_GeoFenceSetting.Value,
                         OutputID = Convert.ToInt32(GetComboxIndexForValue(CB_OutputID_GB_GTPEO_GeoFenceSetting), 16),
                         OutputStatus = CB_OutputStatus_GB_GTPEO_GeoFenceSetting.Checked,
@@ -856,14 +858,6 @@ namespace GV300MT
                     iTotal |= (UInt64)1 << i;
             }
             return iTotal;
-        }
-
-        /// <summary>
-        /// A GTPEO point as PEOStr writes it: empty when the box is empty, else six decimals.
-        /// </summary>
-        private string PEOPoint(NumericUpDown nud)
-        {
-            return string.IsNullOrEmpty(nud.Text) ? "" : nud.Value.ToString("f6");
         }
 
         /// <summary>
