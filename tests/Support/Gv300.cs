@@ -1,0 +1,24 @@
+using GV300MT;
+
+namespace GV.Tests
+{
+    /// <summary>The GV300 tool, started as its Program does.</summary>
+    public static class Gv300
+    {
+        public static MainForm Start(Device device)
+        {
+            Program.strPassword = "gv300w";
+            return App.Start(device, "002_GV300MT", () => new MainForm());
+        }
+
+        public static string StatusText(MainForm form)
+        {
+            return App.StatusText(form);
+        }
+
+        public static bool Idle(MainForm form)
+        {
+            return App.Idle(form);
+        }
+    }
+}
