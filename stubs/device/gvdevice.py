@@ -48,8 +48,8 @@ KEY = {'GTIOB': 0, 'GTGEO': 0, 'GTFFC': 0, 'GTTMP': 0, 'GTPEO': 0, 'GTCMD': 0,
        'GTUDF': 1, 'GTFSC': 1, 'GTFMI': 0}
 # Fixed-size groups, several records per line (cut or padded with empty
 # fields to the width): GTIOB 4 x 12 fields from field 2 (ids 0-3), GTGEO
-# 5 x 14 (one line per 5 fences, the first fence id at field 2, so a missing
-# fence is sent as its id alone), GTFFC 5 x 11, GTTMP 4 x 21.
+# 5 x 14 (one line per 5 fences, the first fence id at field 2), GTFFC 5 x 11,
+# GTTMP 4 x 21.
 GROUPS = {'GTIOB': (12, 4), 'GTGEO': (14, 5), 'GTFFC': (11, 5), 'GTTMP': (21, 4)}
 # GTFSC: all tables on one line, each as p1, id (field 3), type, enable,
 #   volume, p6, node count n, n value/percent pairs, then 8 more fields, so
@@ -150,7 +150,8 @@ class Device:
         if cmd in GROUPS:
             width, per = GROUPS[cmd]
             blocks = sorted({int(k) // per for k in keys})
-            return [sum((pad(recs.get(str(i), [str(i)]), width)
+            # a record never written reads as its id and zeros, as on a device never set
+            return [sum((pad(recs.get(str(i), [str(i)] + ['0'] * (width - 1)), width)
                          for i in range(b * per, b * per + per)), []) for b in blocks]
         if cmd == 'GTFSC' and keys:
             line = []
