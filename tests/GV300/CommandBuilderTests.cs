@@ -120,5 +120,36 @@ namespace GV.Tests.GV300
                         Assert.Equal("1380000" + i.ToString("0000"), Ui.Find<TextBox>(form, "TB_PhoneNumber" + i + "_GB_GTIDA_PhoneNumberListSetting").Text);
                 });
         }
+
+        [Fact]
+        public void ReadAllThenSendAllWritesEveryPageUnchanged()
+        {
+            using (Device device = new Device("GV300W"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv300.Start(device);
+                    Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTBSI"));
+                    Ui.Find<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text = "apn.all";
+                    SendAndExpect(form, "Save settings successfully");
+                    string bsi = device.Received.Last();
+                    Ui.Find<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text = "changed";
+
+                    Ui.Item(form, "TSB_RealAllConfiguration").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count > 1 && App.Idle(form), 120000);
+                    Assert.Equal("Read all settings successfully.", Ui.Messages.Last());
+                    string[] read = device.Received;
+
+                    Ui.Item(form, "TSSB_ExecuteAll").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count > 2 && App.Idle(form), 120000);
+                    Assert.Equal(new[] { "Save settings successfully", "Read all settings successfully.", "Write all settings successfully." }, Ui.Messages);
+                    string[] written = device.Received.Skip(read.Length).Where(l => l.StartsWith("AT+GT")).ToArray();
+                    Assert.Contains(bsi, written);
+                    // Every page that Read All read is written back, but those Send All leaves out
+                    // (GTRTO, GTQSS, GTTAP) and GTPEO, which has no fence yet
+                    string[] missing = read.Where(l => l.StartsWith("AT+GT") && l.Contains("?")).Select(l => l.Substring(3, 5))
+                        .Distinct().Where(cmd => !written.Any(l => l.StartsWith("AT+" + cmd + "="))).ToArray();
+                    Assert.Equal(new[] { "GTQSS", "GTPEO", "GTRTO", "GTTAP" }, missing);
+                });
+        }
     }
 }
