@@ -471,6 +471,7 @@ namespace GV300MT
                     cmdString = iobItem.ToString();
                     break;
                 case "GTDAT":
+                    // No parser case: in the order of the file save.
                     cmdString = String.Format("AT+GTDAT={0},{1},{2},{3},,,,,FFFF$",
                         Program.strPassword,
                         CB_CommandType_GB_GTDAT_MainSetting.SelectedIndex,
@@ -655,6 +656,7 @@ namespace GV300MT
                         TB_FileNamePrefix_GB_GTFTP_MainSetting.Text);
                     break;
                 case "GTUFS":
+                    // No parser case and no file save: the page's fields, top to bottom.
                     cmdString = String.Format("AT+GTUFS={0},{1},{2},{3},{4},{5},{6},,,,,FFFF$",
                         Program.strPassword,
                         NUD_RetryTimes_GB_GTUFS_MainSettings.Value,
@@ -742,6 +744,7 @@ namespace GV300MT
                         NUD_GNSSLostTime_GB_GTCFG_OtherFunctionSettings.Value);
                     break;
                 case "GTJDC":
+                    // No parser case: in the order of the file save.
                     cmdString = String.Format("AT+GTJDC={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},,,,,FFFF$",
                         Program.strPassword,
                         CB_Mode_GB_GTJDC_BasicSetting.SelectedIndex,
@@ -755,6 +758,8 @@ namespace GV300MT
                         NUD_ToggleTimes_GB_GTJDC_OutputSettings.Value);
                     break;
                 case "GTJBS":
+                    // GTJBS, GTMUT, GTACJ, GTCRA and GTMON have no parser case and no file save:
+                    // the page's fields, top to bottom and left to right.
                     cmdString = String.Format("AT+GTJBS={0},{1},{2},{3},{4},{5},{6},{7},{8},{9},{10},,,,,FFFF$",
                         Program.strPassword,
                         CB_Mode_GB_GTJBS_MainSettings.SelectedIndex,
@@ -817,7 +822,7 @@ namespace GV300MT
 
             if (cmdString != null)
             {
-                if (TC_MainLayout.SelectedTab != null && TC_MainLayout.SelectedTab.Text == cmd)
+                if (TC_MainLayout.SelectedTab.Text == cmd)
                 {
                     TB_Command.Text = cmdString;
                 }
