@@ -7,7 +7,9 @@ namespace GV.Tests
     {
         public static MainForm Start(Device device)
         {
+            // Program's state as a fresh process has it
             Program.strPassword = "gv300w";
+            Program.iCmdIndex = 0;
             return App.Start(device, "002_GV300MT", () => new MainForm());
         }
 
