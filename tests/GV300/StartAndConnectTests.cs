@@ -39,10 +39,10 @@ namespace GV.Tests.GV300
                 {
                     MainForm form = Gv300.Start(device);
                     Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTBSI"));
-                    Ui.Find<Button>(form, "btnRead").PerformClick();
+                    Ui.Find<Button>(form, "btnExecuteCmd").PerformClick();
                     Ui.WaitFor(() => Ui.Messages.Count == 1);
-                    Assert.Equal("Read settings failed. The reason is PasswordError", Ui.Messages[0]);
-                    Assert.Equal("AT+GTBSI?\"gv300w\"", device.Received.Last());
+                    Assert.Equal("Save settings failed. The reason is PasswordError", Ui.Messages[0]);
+                    Assert.StartsWith("AT+GTBSI=gv300w,", device.Received.Last());
                 });
         }
 

@@ -48,7 +48,9 @@ namespace GV.Tests
             Stopwatch sw = Stopwatch.StartNew();
             while (!done())
             {
-                if (sw.ElapsedMilliseconds > timeoutMs) throw new TimeoutException("condition not met in time");
+                if (sw.ElapsedMilliseconds > timeoutMs)
+                    throw new TimeoutException("condition not met in time; messages: " + string.Join(" | ", Messages) + "; open forms: "
+                        + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.Name + (f.Visible ? "" : "(hidden)") + ":" + f.Text)));
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
