@@ -60,7 +60,7 @@ namespace GV.Tests.GV300
                     ListView log = StartAndReadOnce(device, out form);
                     Select(log, 1);
                     Ui.ContextClick(log, "TSMI_ReExecute");
-                    Ui.WaitFor(() => device.Received.Count(l => l == ReadBsi) == 2 && Gv300.Idle(form));
+                    Ui.WaitFor(() => device.Received.Count(l => l == ReadBsi) == 2 && App.Idle(form));
                     // the command keeps its row, which ends OK again
                     Assert.Equal(new[] { "1 Read IMEI & Version OK", "2 Read GTBSI OK" }, Rows(log));
                     Assert.Single(Ui.Messages);
@@ -127,7 +127,7 @@ namespace GV.Tests.GV300
                     Ui.Pump(2000);
                     Assert.DoesNotContain(device.Received, l => l.StartsWith("AT+GT"));
                     Assert.Equal(new[] { "1 Read IMEI & Version OK" }, Rows(log));
-                    Assert.True(Gv300.Idle(form));
+                    Assert.True(App.Idle(form));
                     Assert.Empty(Ui.Messages);
                 });
         }

@@ -22,7 +22,7 @@ namespace GV.Tests.GV300
                     Assert.Equal(new[] { "Start", "Tool", "Help" }, Ui.Find<MenuStrip>(form, "MS_Main").Items.Cast<ToolStripItem>().Select(i => i.Text));
 
                     // The identity probe that follows the connection fills the status bar
-                    string status = Gv300.StatusText(form);
+                    string status = App.StatusText(form);
                     Assert.Contains(device.Port + " is Opened", status);
                     Assert.Contains("IMEI is 865123456789012", status);
                     Assert.Contains("Software Version is A01V05", status);
@@ -57,13 +57,13 @@ namespace GV.Tests.GV300
                     Assert.Equal("Disconnect to COM", toggle.Text);
                     toggle.PerformClick();
                     Assert.Equal("Connect to COM", toggle.Text);
-                    Assert.StartsWith("Nothing is Opened, IMEI is N/A", Gv300.StatusText(form));
+                    Assert.StartsWith("Nothing is Opened, IMEI is N/A", App.StatusText(form));
 
                     Ui.WaitFor(() => toggle.Enabled);
                     toggle.PerformClick();
-                    Ui.WaitFor(() => Program.Device_IMEI != "N/A" && Gv300.Idle(form));
+                    Ui.WaitFor(() => Program.Device_IMEI != "N/A" && App.Idle(form));
                     Assert.Equal("Disconnect to COM", toggle.Text);
-                    Assert.Contains(device.Port + " is Opened, IMEI is 865123456789012", Gv300.StatusText(form));
+                    Assert.Contains(device.Port + " is Opened, IMEI is 865123456789012", App.StatusText(form));
                     Assert.Equal(2, device.Received.Count(l => l == "AT+CSUB"));
                 });
         }
@@ -75,7 +75,7 @@ namespace GV.Tests.GV300
                 Ui.Run(() =>
                 {
                     MainForm form = Gv300.Start(device);
-                    Assert.Contains("Software Version is A02V05", Gv300.StatusText(form));
+                    Assert.Contains("Software Version is A02V05", App.StatusText(form));
                     ToolStripItem warnings = Ui.Item(form, "TSB_WarningCount");
                     Assert.True(warnings.Visible);
                     Assert.Equal("1", warnings.Text);

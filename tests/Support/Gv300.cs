@@ -12,15 +12,5 @@ namespace GV.Tests
             Program.iCmdIndex = 0;
             return App.Start(device, "002_GV300MT", () => new MainForm());
         }
-
-        public static string StatusText(MainForm form)
-        {
-            return App.StatusText(form);
-        }
-
-        public static bool Idle(MainForm form)
-        {
-            return App.Idle(form);
-        }
     }
 }
