@@ -85,8 +85,7 @@ namespace GV200MT {
                     sw.WriteLine("ID\tText\tCommand\tStatus\tResult\tDateTime");
                     for (int i = 0; i < col.Count; i++) {
                         ATCommand atc = (ATCommand)(col[i].Tag);
-                        // Command must have at least two elements; only the second is written.
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[3], atc.Status, atc.Result, atc.SendTime));
                     }
                 } else {
                     ListView.SelectedListViewItemCollection col = this.LV_ATLog.SelectedItems;
@@ -94,7 +93,7 @@ namespace GV200MT {
                     sw.WriteLine("ID\tText\tCommand\tStatus\tResult\tDateTime");
                     for (int i = 0; i < col.Count; i++) {
                         ATCommand atc = (ATCommand)(col[i].Tag);
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[3], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 sw.Close();

@@ -229,7 +229,7 @@ namespace GV200MT
 			// rebuilt text can use whatever that command returns.
 			ExecuteCmd("AT","Read IMEI & Version", CommandType.ComplexCommand);			
 			
-			UpdateAllCommandBox( "EVENT");
+			UpdateAllCommandBox( "");
 		}
 		#endregion
 		

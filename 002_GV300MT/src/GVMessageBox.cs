@@ -5,17 +5,18 @@ using System.Windows.Forms;
 namespace GV300MT
 {
     /// <summary>
-    /// A modal message box whose icon shows success or failure; with bQuestion it asks Yes/No.
+    /// A modal message box whose icon shows success or failure; without bOKOnly it asks Yes/No.
     /// </summary>
     public partial class GVMessageBox : Form
     {
         public GVMessageBox(string text, string caption, bool bSuccess)
-            : this(text, caption, bSuccess, false)
+            : this(text, caption, bSuccess, true)
         {
         }
 
-        public GVMessageBox(string text, string caption, bool bSuccess, bool bQuestion)
+        public GVMessageBox(string text, string caption, bool bSuccess, bool bOKOnly)
         {
+            bool bQuestion = !bOKOnly;
             InitializeComponent();
             this.Text = caption;
             this.LB_Message.Text = text;

@@ -43,6 +43,17 @@ namespace GV.Tests.GV200
         }
 
         [Fact]
+        public void CtrlLShowsTheRawComViewWhichSendsAPrivateCommand()
+        {
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    App.CtrlLThenPrivateCommand(form, device);
+                });
+        }
+
+        [Fact]
         public void WrongPasswordEndsASendInPasswordError()
         {
             using (Device device = new Device("GV200", "--password secret"))
@@ -86,7 +97,7 @@ namespace GV.Tests.GV200
         }
 
         [Fact]
-        public void ReadAllThenSendAllEachEndInOneSuccessMessage()
+        public void ReadAllReadsEveryPageAndEndsInOneSuccessMessage()
         {
             using (Device device = new Device("GV200"))
                 Ui.Run(() =>
@@ -95,14 +106,51 @@ namespace GV.Tests.GV200
                     Ui.Item(form, "TSB_RealAllConfiguration").PerformClick();
                     Ui.WaitFor(() => Ui.Messages.Count > 0 && App.Idle(form), 60000);
                     Assert.Equal(new[] { "Read all settings successfully." }, Ui.Messages);
+                    Assert.Contains("AT+GTFMI3?\"gv200\"", device.Received);
+                    Assert.Equal(35, device.Received.Count(l => l.StartsWith("AT+GTFMI")));
+                });
+        }
+
+        [Fact]
+        public void SendAllWritesOnlyTheEditedPage()
+        {
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    ToolStripItem sendAll = Ui.Item(form, "TSSB_ExecuteAll");
+                    Assert.False(sendAll.Enabled);
+                    Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTFMI3"));
+                    Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI3_BasicSettings").Text = "Hello";
+                    Assert.True(sendAll.Enabled);
 
                     int iSent = device.Received.Length;
-                    Ui.Item(form, "TSSB_ExecuteAll").PerformClick();
-                    Ui.WaitFor(() => Ui.Messages.Count > 1 && App.Idle(form), 60000);
-                    Assert.Equal("Write all settings successfully.", Ui.Messages[1]);
-                    Assert.Equal(2, Ui.Messages.Count);
-                    Assert.True(device.Received.Skip(iSent).Any(l => l.StartsWith("AT+GTFMI=gv200,3,")), string.Join("\n", device.Received.Skip(iSent)));
+                    sendAll.PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count > 0 && App.Idle(form));
+                    Assert.Equal(new[] { "Write all settings successfully." }, Ui.Messages);
+                    string[] sent = device.Received.Skip(iSent).ToArray();
+                    Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7" }, sent.Take(2));
+                    Assert.StartsWith("AT+GTFMI=gv200,3,", Assert.Single(sent.Skip(2)));
                 });
+        }
+
+        [Fact]
+        public void ExportAllNamesEachRowsOwnCommand()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "gv200-log-" + System.Guid.NewGuid().ToString("N") + ".txt");
+            using (Device device = new Device("GV200"))
+                Ui.Run(() =>
+                {
+                    MainForm form = Gv200.Start(device);
+                    Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTFMI0"));
+                    Ui.Find<Button>(form, "btnRead").PerformClick();
+                    Ui.WaitFor(() => Ui.Messages.Count == 1 && App.Idle(form));
+                    Ui.FileName = file;
+                    Ui.ContextClick(Ui.Find<ListView>(form, "LV_ATLog"), "TSMI_ExportAll");
+                    Assert.Equal("Export successfully, total is 2 commands", Ui.Messages.Last());
+                    Assert.Equal(new[] { "AT", device.Received.Last() }, File.ReadAllLines(file).Skip(1).Select(l => l.Split('\t')[2]));
+                });
+            File.Delete(file);
         }
 
         [Fact]

@@ -41,22 +41,13 @@ namespace GV.Tests.GV300
         }
 
         [Fact]
-        public void RawComViewSendsAPrivateCommandAndShowsTheReply()
+        public void CtrlLShowsTheRawComViewWhichSendsAPrivateCommand()
         {
             using (Device device = new Device("GV300W"))
                 Ui.Run(() =>
                 {
                     MainForm form = Gv300.Start(device);
-                    Ui.Item(form, "TSB_ShowRawView").PerformClick();
-                    RawComView view = Application.OpenForms.OfType<RawComView>().Single();
-                    Assert.True(view.Visible);
-                    TextBox log = Ui.Find<TextBox>(view, "TB_ATLog");
-                    int iBefore = log.TextLength;
-                    Ui.Find<TextBox>(view, "TB_Command").Text = "AT+EGMR=0,7";
-                    Ui.Find<Button>(view, "btnSend").PerformClick();
-                    Ui.WaitFor(() => log.Text.Substring(iBefore).Contains("OK"));
-                    Assert.Equal(new[] { "+EGMR: \"865123456789012\"", "OK" }, log.Text.Substring(iBefore).Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries));
-                    Assert.Equal("AT+EGMR=0,7", device.Received.Last());
+                    App.CtrlLThenPrivateCommand(form, device);
                     Assert.Empty(Ui.Messages);
                 });
         }

@@ -76,8 +76,9 @@ namespace GV.Tests.GV300
                 {
                     MainForm form = Gv300.Start(device);
                     Assert.Contains("Software Version is A02V05", App.StatusText(form));
+                    // Available is what the program set; Visible also reads false where the item went to the strip's overflow
                     ToolStripItem warnings = Ui.Item(form, "TSB_WarningCount");
-                    Assert.True(warnings.Visible);
+                    Assert.True(warnings.Available);
                     Assert.Equal("1", warnings.Text);
                     Assert.Equal("Sorry, current firmware version of your unit might be not suitable to work with this version of GV300W Manage Tool, it seems more higher.\r\nFor more details, please check 'Help->About'.",
                         Ui.Component<NotifyIcon>(form, "NI_Main").BalloonTipText);

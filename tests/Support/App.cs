@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
+using Xunit;
 
 namespace GV.Tests
 {
@@ -39,6 +41,26 @@ namespace GV.Tests
             if (device != null)
                 Ui.WaitFor(() => StatusText(form).Contains("IMEI is " + Device.Imei) && Idle(form));
             return form;
+        }
+
+        /// <summary>
+        /// The user presses Ctrl+L on the activated main window, so the COM View shows, and sends a private
+        /// command from it: the command reaches the device and its reply shows in the view.
+        /// </summary>
+        public static void CtrlLThenPrivateCommand(Form form, Device device)
+        {
+            Form view = Application.OpenForms.Cast<Form>().Single(f => f.Name == "RawComView");
+            Assert.False(view.Visible);
+            Ui.Activate(form);
+            SendKeys.SendWait("^l");
+            Ui.WaitFor(() => view.Visible);
+            TextBox log = Ui.Find<TextBox>(view, "TB_ATLog");
+            int iBefore = log.TextLength;
+            Ui.Find<TextBox>(view, "TB_Command").Text = "AT+EGMR=0,7";
+            Ui.Find<Button>(view, "btnSend").PerformClick();
+            Ui.WaitFor(() => log.Text.Substring(iBefore).Contains("OK"));
+            Assert.Equal(new[] { "+EGMR: \"865123456789012\"", "OK" }, log.Text.Substring(iBefore).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal("AT+EGMR=0,7", device.Received.Last());
         }
 
         public static string StatusText(Form form)

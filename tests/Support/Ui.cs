@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -72,6 +73,27 @@ namespace GV.Tests
         {
             typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
                 .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
+        [DllImport("libX11")] private static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11")] private static extern IntPtr XDefaultRootWindow(IntPtr display);
+        [DllImport("libX11")] private static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
+        [DllImport("libX11")] private static extern int XChangeProperty(IntPtr display, IntPtr window, IntPtr property, IntPtr type, int format, int mode, IntPtr[] data, int count);
+        [DllImport("libX11")] private static extern int XCloseDisplay(IntPtr display);
+
+        /// <summary>
+        /// Activates form as a window manager does (the root window's _NET_ACTIVE_WINDOW names it), so
+        /// Activated fires and typed keys (SendKeys) reach it, even on an X display without a window manager.
+        /// </summary>
+        public static void Activate(Form form)
+        {
+            bool bActivated = false;
+            form.Activated += (s, e) => bActivated = true;
+            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            // type 33 is XA_WINDOW; mode 0 replaces the value
+            XChangeProperty(display, XDefaultRootWindow(display), XInternAtom(display, "_NET_ACTIVE_WINDOW", false), (IntPtr)33, 32, 0, new[] { form.Handle }, 1);
+            XCloseDisplay(display);
+            WaitFor(() => bActivated);
         }
 
         /// <summary>Right-clicks owner and picks the item of its context menu (Opening runs first, as with the mouse).</summary>
