@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 
@@ -54,9 +55,8 @@ namespace GV200MT
                 // The header says utf-8 to match the UTF8 encoding passed to the writer. If the
                 // encoding changes, both places must change together.
                 sw.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
-                // Every text value is put straight into attribute quotes without escaping. A
-                // quote, an ampersand or a less-than sign typed into a field makes the file
-                // invalid XML.
+                // Typed text is escaped, so a quote, an ampersand or a less-than sign keeps the
+                // file valid XML.
                 sw.WriteLine("<Commands Password=\"{0}\" SoftwareName=\"{1}\" SoftwareVer=\"{2}\" FirmwareSubVersion=\"{3}\" DeviceSubVersion=\"{4}\" DeviceAVer=\"{5}\" DeviceVVer=\"{6}\" DeviceIMEI=\"{7}\">",
                     Program.strPassword,
                     Program.SOFTWARE_NAME,
@@ -115,38 +115,38 @@ namespace GV200MT
                 // list items is part of the file format. With nothing selected it saves -1.
                 sw.WriteLine("<Command Type=\"GTFMI3\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageType=\"{2}\" MessageID=\"{3}\"/>",
                     this.NUD_FMICommandIndex_GB_GTFMI3_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI3_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI3_BasicSettings.Text),
                     this.CB_MessageType_GB_GTFMI3_BasicSettings.SelectedIndex,
-                    this.TB_MessageID_GB_GTFMI3_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_MessageID_GB_GTFMI3_BasicSettings.Text)
                 );
 
                 sw.WriteLine("<Command Type=\"GTFMI4\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageID=\"{2}\"/>",
                     this.NUD_FMICommandIndex_GB_GTFMI4_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI4_BasicSettings.Text,
-                    this.TB_MessageID_GB_GTFMI4_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI4_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_MessageID_GB_GTFMI4_BasicSettings.Text)
                 );
 
                 sw.WriteLine("<Command Type=\"GTFMI5\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageID=\"{2}\"/>",
                     this.NUD_FMICommandIndex_GB_GTFMI5_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI5_BasicSettings.Text,
-                    this.TB_MessageID_GB_GTFMI5_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI5_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_MessageID_GB_GTFMI5_BasicSettings.Text)
                 );
 
                 sw.WriteLine("<Command Type=\"GTFMI6\" FMICommandIndex=\"{0}\" StopID=\"{1}\" Longitude=\"{2}\" Latitude=\"{3}\" ASCIIID=\"{4}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI6_BasicSettings.Value,
-                    this.TB_StopID_CB_GTFMI6_BasicSettings.Text,
-                    this.TB_Longitude_CB_GTFMI6_BasicSettings.Text,
-                    this.TB_Latitude_CB_GTFMI6_BasicSettings.Text,
-                    this.TB_ASCIIID_CB_GTFMI6_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_StopID_CB_GTFMI6_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_Longitude_CB_GTFMI6_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_Latitude_CB_GTFMI6_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_ASCIIID_CB_GTFMI6_BasicSettings.Text)
                 );
 
                 // Command is a list position, while StopID and Index are saved as typed, with no
                 // number check.
                 sw.WriteLine("<Command Type=\"GTFMI7\" FMICommandIndex=\"{0}\" StopID=\"{1}\" Command=\"{2}\" Index=\"{3}\"/>",
                    this.NUD_FMICommandIndex_CB_GTFMI7_BasicSettings.Value,
-                   this.TB_StopID_CB_GTFMI7_BasicSettings.Text,
+                   SecurityElement.Escape(this.TB_StopID_CB_GTFMI7_BasicSettings.Text),
                    this.CB_Command_CB_GTFMI7_BasicSettings.SelectedIndex,
-                   this.TB_Index_CB_GTFMI7_BasicSettings.Text
+                   SecurityElement.Escape(this.TB_Index_CB_GTFMI7_BasicSettings.Text)
                );
 
                 sw.WriteLine("<Command Type=\"GTFMI8\" FMICommandIndex=\"{0}\"/>",
@@ -156,8 +156,8 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI9\" FMICommandIndex=\"{0}\" StopTime=\"{1}\" StopDistance=\"{2}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI9_BasicSettings.Value,
-                    this.TB_StopTime_CB_GTFMI9_BasicSettings.Text,
-                    this.TB_StopDistance_CB_GTFMI9_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_StopTime_CB_GTFMI9_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_StopDistance_CB_GTFMI9_BasicSettings.Text)
                 );
 
                 // DataType saves the list position as is, except position 8, which is saved as 10.
@@ -174,17 +174,17 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI15\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageType=\"{2}\" MessageID=\"{3}\" BitMask=\"{4}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI15_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI15_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI15_BasicSettings.Text),
                     this.CB_MessageType_CB_GTFMI15_BasicSettings.SelectedIndex,
-                    this.TB_MessageID_CB_GTFMI15_BasicSettings.Text,
-                    this.TB_BitMask_CB_GTFMI15_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_MessageID_CB_GTFMI15_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_BitMask_CB_GTFMI15_BasicSettings.Text)
                 );
 
                 // In GTFMI3 to GTFMI5 the message ID comes from a text box. From here on it comes
                 // from a numeric box, so it is always a number.
                 sw.WriteLine("<Command Type=\"GTFMI16\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageID=\"{2}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI16_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI16_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI16_BasicSettings.Text),
                     this.NUD_MessageID_CB_GTFMI16_BasicSettings.Value
                 );
 
@@ -195,7 +195,7 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI18\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageID=\"{2}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI18_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI18_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI18_BasicSettings.Text),
                     this.NUD_MessageID_CB_GTFMI18_BasicSettings.Value
                 );
 
@@ -206,7 +206,7 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI20\" FMICommandIndex=\"{0}\" MessageID=\"{1}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI20_BasicSettings.Value,
-                    this.TB_MessageID_CB_GTFMI20_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_MessageID_CB_GTFMI20_BasicSettings.Text)
                 );
 
                 sw.WriteLine("<Command Type=\"GTFMI21\" FMICommandIndex=\"{0}\"/>",
@@ -215,7 +215,7 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI22\" FMICommandIndex=\"{0}\" DriverID=\"{1}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI22_BasicSettings.Value,
-                    this.TB_DriverID_CB_GTFMI22_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_DriverID_CB_GTFMI22_BasicSettings.Text)
                 );
 
                 sw.WriteLine("<Command Type=\"GTFMI23\" FMICommandIndex=\"{0}\"/>",
@@ -224,7 +224,7 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI24\" FMICommandIndex=\"{0}\" DriverStatusText=\"{1}\" DriverStatusID=\"{2}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI24_BasicSettings.Value,
-                    this.TB_DriverStatusText_GB_GTFMI24_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_DriverStatusText_GB_GTFMI24_BasicSettings.Text),
                     this.NUD_DriverStatusID_CB_GTFMI24_BasicSettings.Value
                 );
 
@@ -244,7 +244,7 @@ namespace GV200MT
 
                 sw.WriteLine("<Command Type=\"GTFMI28\" FMICommandIndex=\"{0}\" InterfaceText=\"{1}\" InterfaceID=\"{2}\"/>",
                     this.NUD_FMICommandIndex_CB_GTFMI28_BasicSettings.Value,
-                    this.TB_InterfaceText_CB_GTFMI28_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_InterfaceText_CB_GTFMI28_BasicSettings.Text),
                     this.NUD_InterfaceID_CB_GTFMI28_BasicSettings.Value
                 );
 
@@ -280,18 +280,18 @@ namespace GV200MT
                 // in the Commands header is.
                 sw.WriteLine("<Command Type=\"GTFMI33\" FMICommandIndex=\"{0}\" ServerAddress=\"{1}\" ServerPort=\"{2}\" FilePath=\"{3}\" UserName=\"{4}\" LoginPassword=\"{5}\"  TransferMode=\"{6}\" NamePrefix=\"{7}\" />",
                     this.NUD_FMICommandIndex_CB_GTFMI33_BasicSettings.Value,
-                    this.TB_ServerAddress_CB_GTFMI33_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_ServerAddress_CB_GTFMI33_BasicSettings.Text),
                     this.NUD_ServerPort_CB_GTFMI33_BasicSettings.Value,
-                    this.TB_FilePath_CB_GTFMI33_BasicSettings.Text,
-                    this.TB_UserName_CB_GTFMI33_BasicSettings.Text,
-                    this.TB_LoginPassword_CB_GTFMI33_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_FilePath_CB_GTFMI33_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_UserName_CB_GTFMI33_BasicSettings.Text),
+                    SecurityElement.Escape(this.TB_LoginPassword_CB_GTFMI33_BasicSettings.Text),
                     this.CB_TransferMode_CB_GTFMI33_BasicSettings.SelectedIndex,
-                    this.TB_NamePrefix_CB_GTFMI33_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_NamePrefix_CB_GTFMI33_BasicSettings.Text)
                 );
 
                 sw.WriteLine("<Command Type=\"GTFMI34\" FMICommandIndex=\"{0}\" FileName=\"{1}\" />",
                     this.NUD_FMICommandIndex_CB_GTFMI34_BasicSettings.Value,
-                    this.TB_FileName_CB_GTFMI34_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_FileName_CB_GTFMI34_BasicSettings.Text)
                 );
 
 
@@ -314,9 +314,9 @@ namespace GV200MT
                 );
                 sw.WriteLine("<Command Type=\"GTFMI38\" FMICommandIndex=\"{0}\" MessageContent=\"{1}\" MessageType=\"{2}\" MessageID=\"{3}\" />",
                     this.NUD_FMICommandIndex_GB_GTFMI38_BasicSettings.Value,
-                    this.TB_MessageContent_GB_GTFMI38_BasicSettings.Text,
+                    SecurityElement.Escape(this.TB_MessageContent_GB_GTFMI38_BasicSettings.Text),
                     this.CB_MessageType_GB_GTFMI38_BasicSettings.SelectedIndex,
-                    this.TB_MessageID_GB_GTFMI38_BasicSettings.Text
+                    SecurityElement.Escape(this.TB_MessageID_GB_GTFMI38_BasicSettings.Text)
                 );
                 // The closing tag has to come after every Command line, or the document is not
                 // well formed.

@@ -162,6 +162,7 @@ namespace GV.Tests.GV200
                 {
                     MainForm form = Gv200.Start(device);
                     Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI3_BasicSettings").Text = "Hello";
+                    Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI4_BasicSettings").Text = "Fish & chips";
                     Ui.Find<ComboBox>(form, "CB_DataType_CB_GTFMI10_BasicSettings").SelectedIndex = 3;
                     Ui.Find<NumericUpDown>(form, "NUD_PingInterval_GB_FMI0_BasicSettings").Value = 9;
                     Ui.FileName = file;
@@ -174,6 +175,7 @@ namespace GV.Tests.GV200
                     Ui.Item(form, "TSB_RealAllConfigurationFromFile").PerformClick();
                     Assert.Equal(new[] { "Loading all configuration is successful!" }, Ui.Messages);
                     Assert.Equal("Hello", Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI3_BasicSettings").Text);
+                    Assert.Equal("Fish & chips", Ui.Find<TextBox>(form, "TB_MessageContent_GB_GTFMI4_BasicSettings").Text);
                     Assert.Equal(3, Ui.Find<ComboBox>(form, "CB_DataType_CB_GTFMI10_BasicSettings").SelectedIndex);
                     Assert.Equal(9, Ui.Find<NumericUpDown>(form, "NUD_PingInterval_GB_FMI0_BasicSettings").Value);
                 });
