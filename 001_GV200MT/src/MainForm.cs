@@ -47,6 +47,7 @@ namespace GV200MT
             InitMainForm();
 
             this.TC_MainLayout.SelectedIndexChanged += new EventHandler(TC_MainLayout_SelectedIndexChanged);
+            this.Deactivate += new EventHandler(MainForm_Leave);
 
             this.Size = new Size(1050, 618);
             this.Load += new EventHandler(MainForm_Load);
@@ -261,9 +262,18 @@ namespace GV200MT
                 {
                     try
                     {
+                        m_IsTryToClosePort = true;
                         spCOM.DiscardInBuffer();
                         spCOM.DiscardOutBuffer();
-                        spCOM.Close();
+                        // The close runs on its own thread while this one keeps pumping messages,
+                        // so a reply still waiting on Invoke can finish.
+                        SerialPort spClosing = spCOM;
+                        Thread thClose = new Thread(delegate() { try { spClosing.Close(); } catch (Exception exClose) { Program.WriteSystemLog(exClose); } });
+                        thClose.Start();
+                        while (!thClose.Join(10))
+                        {
+                            Application.DoEvents();
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -383,11 +393,14 @@ namespace GV200MT
             }
             if (bExisted)
             {
-                DisposeComPort();
-                UpdateCurrentStatus("", "", "");
-                NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
-                NI_Main.BalloonTipIcon = ToolTipIcon.Error;
-                NI_Main.ShowBalloonTip(5000);
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    DisposeComPort();
+                    UpdateCurrentStatus("", "", "");
+                    NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
+                    NI_Main.BalloonTipIcon = ToolTipIcon.Error;
+                    NI_Main.ShowBalloonTip(5000);
+                });
             }
         }
 
