@@ -73,6 +73,7 @@ namespace GV300MT
             InitMainForm();
 
             TC_MainLayout.SelectedIndexChanged += TC_MainLayout_SelectedIndexChanged;
+            Deactivate += MainForm_Leave;
 
             Size = new Size(1050, 618);
 
@@ -201,7 +202,7 @@ namespace GV300MT
         private void MainForm_Activated(object sender, EventArgs e)
         {
             // The hotkey id 100 must match the case in WndProc. It is registered on activation and
-            // released on Leave.
+            // released on Leave or deactivation.
             HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
         }
 
@@ -278,9 +279,18 @@ namespace GV300MT
                 {
                     try
                     {
+                        m_IsTryToClosePort = true;
                         ComPort.DiscardInBuffer();
                         ComPort.DiscardOutBuffer();
-                        ComPort.Close();
+                        // The close runs on its own thread while this one keeps pumping messages,
+                        // so a reply still waiting on Invoke can finish.
+                        SerialPort spClosing = ComPort;
+                        Thread thClose = new Thread(delegate() { try { spClosing.Close(); } catch (Exception exClose) { Program.WriteSystemLog(exClose); } });
+                        thClose.Start();
+                        while (!thClose.Join(10))
+                        {
+                            Application.DoEvents();
+                        }
                     }
                     catch (Exception ex)
                     {
@@ -412,12 +422,15 @@ namespace GV300MT
             }
             if (bMatch)
             {
-                DisposeComPort();
-                UpdateCurrentStatus("", "", "");
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    DisposeComPort();
+                    UpdateCurrentStatus("", "", "");
                 
-                NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
-                NI_Main.BalloonTipIcon = ToolTipIcon.Error;
-                NI_Main.ShowBalloonTip(5000);
+                    NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
+                    NI_Main.BalloonTipIcon = ToolTipIcon.Error;
+                    NI_Main.ShowBalloonTip(5000);
+                });
             }
         }
 
