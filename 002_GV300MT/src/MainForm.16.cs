@@ -544,12 +544,13 @@ namespace GV300MT
             }
             else if (sender.Equals(NUD_Latitude1_GB_GTPEO_GeoFenceSetting))
             {
-                // When the text is empty or reads 0.000000, this handler is subscribed to
-                // ValueChanged again. Each such pass adds one more subscription, so later changes
-                // run this handler once per added subscription. The same pattern repeats for every
+                // When the text is empty or reads 0.000000, this handler is removed from
+                // ValueChanged and subscribed again, so repeated passes add no extra
+                // subscription. The same pattern repeats for every
                 // latitude and longitude control below.
                 if ((NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude1_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude1_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude1_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -557,6 +558,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude2_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude2_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude2_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -564,6 +566,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude3_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude3_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude3_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -571,6 +574,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude4_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude4_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude4_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -578,6 +582,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude5_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude5_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude5_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -585,6 +590,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude6_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude6_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude6_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -592,6 +598,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude7_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude7_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude7_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -599,6 +606,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude8_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude8_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude8_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -606,6 +614,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude9_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude9_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude9_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -613,6 +622,7 @@ namespace GV300MT
             {
                 if ((NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Latitude10_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Latitude10_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Latitude10_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -620,6 +630,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude1_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude1_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude1_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -627,6 +638,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude2_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude2_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude2_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -634,6 +646,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude3_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude3_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude3_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -641,6 +654,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude4_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude4_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude4_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -648,6 +662,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude5_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude5_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude5_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -655,6 +670,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude6_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude6_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude6_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -662,6 +678,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude7_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude7_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude7_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -669,6 +686,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude8_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude8_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude8_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -676,6 +694,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude9_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude9_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude9_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
@@ -683,6 +702,7 @@ namespace GV300MT
             {
                 if ((NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text == "" || NUD_Longitude10_GB_GTPEO_GeoFenceSetting.Text == "0.000000"))
                 {
+                    NUD_Longitude10_GB_GTPEO_GeoFenceSetting.ValueChanged -= new EventHandler(this.CommandInput_TextChanged);
                     NUD_Longitude10_GB_GTPEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
                 }
             }
