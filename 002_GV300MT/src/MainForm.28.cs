@@ -598,7 +598,8 @@ namespace GV300MT
                                 TB_WorkingHoursEnd1_GB_GTOWH_BasicSetting.Text = xn.Attributes["WorkingHoursEnd1"].InnerText;
                                 TB_WorkingHoursStart2_GB_GTOWH_BasicSetting.Text = xn.Attributes["WorkingHoursStart2"].InnerText;
                                 TB_WorkingHoursEnd2_GB_GTOWH_BasicSetting.Text = xn.Attributes["WorkingHoursEnd2"].InnerText;
-                                CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedIndex = SetComboxSelectIndexByValue(xn.Attributes["OutputID"].InnerText);
+                                if (xn.Attributes["DigitalInputID"] != null)
+                                    CB_DigitalInputID_GB_GTOWH_IOSetting.SelectedIndex = SetComboxSelectIndexByValue(xn.Attributes["DigitalInputID"].InnerText);
                                 CB_OutputID_GB_GTOWH_IOSetting.SelectedIndex = SetComboxSelectIndexByValue(xn.Attributes["OutputID"].InnerText);
                                 if (int.TryParse(xn.Attributes["OutputStatus"].InnerText, out tempInt))
                                     CB_OutputStatus_GB_GTOWH_IOSetting.Checked = (tempInt > 0);
@@ -1826,7 +1827,7 @@ namespace GV300MT
                                 if (int.TryParse(xn.Attributes["Duration_2"].InnerText, out tempInt))
                                     NUD_Duration_2_GB_GTOEX_OutputSettings.Value = tempInt;
                                 if (int.TryParse(xn.Attributes["ToggleTimes_2"].InnerText, out tempInt))
-                                    NUD_ToggleTimes_1_GB_GTOEX_OutputSettings.Value = tempInt;
+                                    NUD_ToggleTimes_2_GB_GTOEX_OutputSettings.Value = tempInt;
                                 switch (xn.Attributes["OutputID_3"].InnerText)
                                 {
                                     case "9":
