@@ -19,6 +19,8 @@ namespace GV.Tests.GV300
                     Ui.Find<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text = "apn.example";
                     Ui.Find<ComboBox>(form, "CB_ReportMode_GB_GTSRI_BasicSetting").SelectedIndex = 2;
                     Ui.Find<NumericUpDown>(form, "NUD_MainServerPort_GB_GTSRI_BackendServerSetting").Value = 6001;
+                    Ui.Find<TextBox>(form, "TB_DeviceName_GB_GTCFG_OtherSetting").Text = "Smith & Sons";
+                    Ui.Find<ComboBox>(form, "CB_DigitalInputID_GB_GTOWH_IOSetting").SelectedIndex = 2;
                     CheckedListBox mask = Ui.Find<CheckedListBox>(form, "CLB_EventMask_GB_GTCFG_MaskSetting");
                     for (int i = 0; i < mask.Items.Count; i++) mask.SetItemChecked(i, i % 3 == 1);
                     Ui.FileName = file;
@@ -35,6 +37,8 @@ namespace GV.Tests.GV300
                     Assert.Equal("apn.example", Ui.Find<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text);
                     Assert.Equal(2, Ui.Find<ComboBox>(form, "CB_ReportMode_GB_GTSRI_BasicSetting").SelectedIndex);
                     Assert.Equal(6001, Ui.Find<NumericUpDown>(form, "NUD_MainServerPort_GB_GTSRI_BackendServerSetting").Value);
+                    Assert.Equal("Smith & Sons", Ui.Find<TextBox>(form, "TB_DeviceName_GB_GTCFG_OtherSetting").Text);
+                    Assert.Equal(2, Ui.Find<ComboBox>(form, "CB_DigitalInputID_GB_GTOWH_IOSetting").SelectedIndex);
                     for (int i = 0; i < mask.Items.Count; i++) Assert.Equal(i % 3 == 1, mask.GetItemChecked(i));
                 });
             File.Delete(file);
