@@ -36,6 +36,10 @@ namespace GV.Tests
             Assert.Equal(2, c.FindData(new byte[] { (byte)'\r', (byte)'\n' }));
             Assert.Equal(3, c.FindData(new byte[] { (byte)'\n', (byte)'A' }, true));
             Assert.Equal(-1, c.FindData((byte)'Z'));
+            // A line end only half written must not be completed by bytes left from earlier reads
+            c.Read(6);
+            c.Write(Circular.StringToByteArray("OK\r"));
+            Assert.Equal(-1, c.FindData(new byte[] { (byte)'\r', (byte)'\n' }));
         }
     }
 }

@@ -161,7 +161,7 @@ namespace WinProtocol.Protocols
                 int j = 0;
 
                 // Look through the buffer
-                for (i = this.m_iStartIndex + iOffset; i < this.m_iEndIndex - iMatchCount; i++)
+                for (i = this.m_iStartIndex + iOffset; i <= this.m_iEndIndex - iPatternLen; i++)
                 {
                     // Each start position is tested from scratch.
                     iMatchCount = 0;
