@@ -157,7 +157,7 @@ namespace GV300MT
         public int Duration;
         public int ToggleTimes;
 
-        // As PEOStr (MainForm.17.cs): a "longitude,latitude," pair for each point Startindex..Endindex
+        // As PEOStr (MainForm.ExecuteButton.GTPEO.GTFSC.GTTMP.cs): a "longitude,latitude," pair for each point Startindex..Endindex
         public override string ToString()
         {
             string[] points = { Longitude1, Latitude1, Longitude2, Latitude2, Longitude3, Latitude3, Longitude4, Latitude4, Longitude5, Latitude5,

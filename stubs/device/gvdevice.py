@@ -39,8 +39,8 @@ MODELS = {'GV300W': ('01', '05', 'gv300w', '30'), 'GV200': ('01', '02', 'gv200',
 
 # Read replies. Fields are counted after "+GTxxx:": field 0 is the protocol
 # version, field 1 the IMEI, and a record's write parameter k (k = 1 after the
-# password) sits at field k+1, as the GV300 parser (002 MainForm.27.cs
-# UpdateReadDataInner) and the GV200 parser (001 MainForm.3.cs) read them.
+# password) sits at field k+1, as the GV300 parser (002 MainForm.ParseReadData.cs
+# UpdateReadDataInner) and the GV200 parser (001 MainForm.CommandBuilderAndParser.cs) read them.
 # Single-record commands: the last write, whole (ending in its FFFF$ field).
 # Multi-record commands keep one record per id, the id being write parameter
 # KEY[cmd] (0-based index into the parameters after the password):

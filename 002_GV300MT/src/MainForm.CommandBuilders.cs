@@ -12,7 +12,7 @@ namespace GV300MT
         /// "EVENT", the text is also stored in dicCommandList, and a multi-record page stores the
         /// shown record in its READDATA list, which its Send writes. Write parameter k is what
         /// UpdateReadDataInner reads at reply field k + 1, in the same form; a field the parser
-        /// skips stays empty. Pages without a parser case follow the file save (MainForm.29.cs) or
+        /// skips stays empty. Pages without a parser case follow the file save (MainForm.SaveConfiguration.cs) or
         /// the order of their controls. reserved is null or { sender, ItemCheckEventArgs }, for
         /// CountClbCtrl.
         /// </summary>
@@ -163,7 +163,7 @@ namespace GV300MT
                     cmdString = ffcItem.ToString();
                     break;
                 case "GTGEO":
-                    // The trigger mode list holds the codes 0, 0x15 and 0x16 (MainForm.22.cs).
+                    // The trigger mode list holds the codes 0, 0x15 and 0x16 (MainForm.EntrySelectorsAndCheckAll.cs).
                     READDATA_GTGEO_ITEM geoItem = new READDATA_GTGEO_ITEM {
                         GEOID = CB_GEOID_GB_GTGEO_GeoFenceSetting.SelectedIndex,
                         Mode = CB_Mode_GB_GTGEO_GeoFenceSetting.SelectedIndex,
@@ -601,7 +601,7 @@ namespace GV300MT
                         CountClbCtrl(CLB_ReportCompositionMask_GB_GTUDT_MaskSettings, reserved).ToString("X"));
                     break;
                 case "GTFSC":
-                    // Sensor type list: the codes 2, 3, 4, 6, 20 and 21 (MainForm.22.cs).
+                    // Sensor type list: the codes 2, 3, 4, 6, 20 and 21 (MainForm.EntrySelectorsAndCheckAll.cs).
                     READDATA_GTFSC_ITEM fscItem = new READDATA_GTFSC_ITEM {
                         tableID = CB_TableID_GB_GTFSC_MainSettings.SelectedIndex,
                         sensorType = new int[] { 2, 3, 4, 6, 20, 21 }[CB_SensorType_GB_GTFSC_MainSettings.SelectedIndex],
@@ -866,7 +866,7 @@ namespace GV300MT
         }
 
         /// <summary>
-        /// One GTIDA line as Send All builds it (MainForm.19.cs): the numbers from iIndex on, at
+        /// One GTIDA line as Send All builds it (MainForm.ExecuteAll.cs): the numbers from iIndex on, at
         /// most 8 and up to iEndIndex, then the main and output settings. iIndex is left on the
         /// next number.
         /// </summary>
