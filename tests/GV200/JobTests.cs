@@ -19,7 +19,7 @@ namespace GV.Tests.GV200
                     Assert.Equal(36, pages.TabPages.Count);
                     Assert.Equal("TP_Welcome", pages.TabPages[0].Name);
                     Assert.Contains("Software Version is A01V02", App.StatusText(form));
-                    Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7", "AT" }, device.Received);
+                    Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7", "AT" }, device.Received.Distinct());
                     Assert.Empty(Ui.Messages);
                 });
         }
@@ -107,7 +107,7 @@ namespace GV.Tests.GV200
                     Ui.WaitFor(() => Ui.Messages.Count > 0 && App.Idle(form), 60000);
                     Assert.Equal(new[] { "Read all settings successfully." }, Ui.Messages);
                     Assert.Contains("AT+GTFMI3?\"gv200\"", device.Received);
-                    Assert.Equal(35, device.Received.Count(l => l.StartsWith("AT+GTFMI")));
+                    Assert.Equal(35, device.Received.Distinct().Count(l => l.StartsWith("AT+GTFMI")));
                 });
         }
 

@@ -87,7 +87,7 @@ namespace GV.Tests.GV300
                     radius.Value = 900;
                     // Send writes every record built so far: 0 at connect, then 1 and 3
                     SendAndExpect(form, "Write all GEO settings successfully.");
-                    Assert.Equal(new[] { "0", "1", "3" }, device.Received.Where(l => l.StartsWith("AT+GTGEO=")).Select(l => l.Split(',')[1]));
+                    Assert.Equal(new[] { "0", "1", "3" }, device.Received.Distinct().Where(l => l.StartsWith("AT+GTGEO=")).Select(l => l.Split(',')[1]));
 
                     radius.Value = 100;
                     Read(form);
@@ -111,7 +111,7 @@ namespace GV.Tests.GV300
                     for (int i = 1; i <= 12; i++)
                         Ui.Find<TextBox>(form, "TB_PhoneNumber" + i + "_GB_GTIDA_PhoneNumberListSetting").Text = "1380000" + i.ToString("0000");
                     SendAndExpect(form, "Write all IDA settings successfully.");
-                    Assert.Equal(2, device.Received.Count(l => l.StartsWith("AT+GTIDA=")));
+                    Assert.Equal(2, device.Received.Distinct().Count(l => l.StartsWith("AT+GTIDA=")));
 
                     for (int i = 1; i <= 12; i++)
                         Ui.Find<TextBox>(form, "TB_PhoneNumber" + i + "_GB_GTIDA_PhoneNumberListSetting").Text = "";

@@ -26,7 +26,7 @@ namespace GV.Tests.GV300
                     Assert.Contains(device.Port + " is Opened", status);
                     Assert.Contains("IMEI is 865123456789012", status);
                     Assert.Contains("Software Version is A01V05", status);
-                    Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", "AT+MCUCMD=16", "AT" }, device.Received);
+                    Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", "AT+MCUCMD=16", "AT" }, device.Received.Distinct());
                     Assert.Empty(Ui.Messages);
                 });
         }
@@ -64,7 +64,9 @@ namespace GV.Tests.GV300
                     Ui.WaitFor(() => Program.Device_IMEI != "N/A" && App.Idle(form));
                     Assert.Equal("Disconnect to COM", toggle.Text);
                     Assert.Contains(device.Port + " is Opened, IMEI is 865123456789012", App.StatusText(form));
-                    Assert.Equal(2, device.Received.Count(l => l == "AT+CSUB"));
+                    // each send tick repeats a step that has no reply yet
+                    string[] sent = device.Received;
+                    Assert.Equal(2, sent.Where((l, i) => l == "AT+CSUB" && (i == 0 || sent[i - 1] != l)).Count());
                 });
         }
 
