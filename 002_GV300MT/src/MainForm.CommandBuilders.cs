@@ -879,7 +879,7 @@ namespace GV300MT
             {
                 if (iIndex >= 1 && iIndex <= 250)
                 {
-                    PhoneNumberStr = PhoneNumberStr + GTIDATextBoxPhoneList[iIndex - 1].Text + ",";
+                    PhoneNumberStr = PhoneNumberStr + TP_GTIDA.Controls.Find("TB_PhoneNumber" + iIndex + "_GB_GTIDA_PhoneNumberListSetting", true)[0].Text + ",";
                 }
                 iIndex++;
                 item++;

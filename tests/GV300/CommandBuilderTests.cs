@@ -106,17 +106,17 @@ namespace GV.Tests.GV300
                 {
                     MainForm form = Gv300.Start(device);
                     Ui.Click(Ui.Find<LinkLabel>(form, "LL_GTIDA"));
-                    Ui.Find<NumericUpDown>(form, "NUD_StartIndex_GB_GTIDA_MainSettings").Value = 1;
-                    Ui.Find<NumericUpDown>(form, "NUD_EndIndex_GB_GTIDA_MainSettings").Value = 12;
-                    for (int i = 1; i <= 12; i++)
+                    Ui.Find<NumericUpDown>(form, "NUD_StartIndex_GB_GTIDA_MainSettings").Value = 17;
+                    Ui.Find<NumericUpDown>(form, "NUD_EndIndex_GB_GTIDA_MainSettings").Value = 28;
+                    for (int i = 17; i <= 28; i++)
                         Ui.Find<TextBox>(form, "TB_PhoneNumber" + i + "_GB_GTIDA_PhoneNumberListSetting").Text = "1380000" + i.ToString("0000");
                     SendAndExpect(form, "Write all IDA settings successfully.");
                     Assert.Equal(2, device.Received.Distinct().Count(l => l.StartsWith("AT+GTIDA=")));
 
-                    for (int i = 1; i <= 12; i++)
+                    for (int i = 17; i <= 28; i++)
                         Ui.Find<TextBox>(form, "TB_PhoneNumber" + i + "_GB_GTIDA_PhoneNumberListSetting").Text = "";
                     Read(form);
-                    for (int i = 1; i <= 12; i++)
+                    for (int i = 17; i <= 28; i++)
                         Assert.Equal("1380000" + i.ToString("0000"), Ui.Find<TextBox>(form, "TB_PhoneNumber" + i + "_GB_GTIDA_PhoneNumberListSetting").Text);
                 });
         }
