@@ -14,16 +14,16 @@ namespace GV200MT
 
         /// <summary>
         /// Builds the command text for the tab named by cmdHead and shows it in TB_Command. When
-        /// nouse is "READ", "READALL" or "EVENT", the built text is also stored in dicCommandList
+        /// mode is "READ", "READALL" or "EVENT", the built text is also stored in dicCommandList
         /// under the same key, so the stored entry only changes on those calls. Any other cmdHead
         /// falls to the default branch and leaves TB_Command untouched.
         /// </summary>
-        private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse)
+        private void UpdateCommandBoxInner(object cmdHead, object reserved, object mode)
         {
             string cmdStringNoPW = "";
-            // The third argument is compared through ToString, so a null nouse throws here before
+            // The third argument is compared through ToString, so a null mode throws here before
             // any command is built.
-            bool needMask = (nouse.ToString() == "READ" || nouse.ToString() == "READALL" || nouse.ToString() == "EVENT");
+            bool needMask = (mode.ToString() == "READ" || mode.ToString() == "READALL" || mode.ToString() == "EVENT");
             string cmd = cmdHead.ToString();
             switch (cmd)
             {

@@ -237,16 +237,16 @@ namespace GV200MT
 		/// <summary>
 		/// Rebuilds the command text for every tab, keyed by the tab's caption. The selected tab is
 		/// then rebuilt once more with an empty third argument, so the visible page always ends on
-		/// the "" version whatever nouse held. This throws NullReferenceException if the tab
+		/// the "" version whatever mode held. This throws NullReferenceException if the tab
 		/// control has no selected tab.
 		/// </summary>
-		private void UpdateAllCommandBox(String nouse)
+		private void UpdateAllCommandBox(String mode)
 		{
 			foreach (TabPage tabpage in TC_MainLayout.TabPages)
 			{
 				// No second argument is passed here. Only the third argument changes between the
 				// loop and the final call.
-				UpdateCommandBoxInner(tabpage.Text,null,nouse);
+				UpdateCommandBoxInner(tabpage.Text,null,mode);
 
 			}
 			UpdateCommandBoxInner((String)TC_MainLayout.SelectedTab.Text,null,"");

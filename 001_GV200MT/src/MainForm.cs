@@ -862,10 +862,10 @@ namespace GV200MT
             this.Invoke(inline, imei, ver, v2);
         }
 
-        private void UpdateCommandBox(string cmdHead, object reserved, object nouse)
+        private void UpdateCommandBox(string cmdHead, object reserved, object mode)
         {
             delegateUpdateStatus inline = new delegateUpdateStatus(UpdateCommandBoxInner);
-            this.Invoke(inline, cmdHead, reserved, nouse);
+            this.Invoke(inline, cmdHead, reserved, mode);
         }
 
         /// <summary>

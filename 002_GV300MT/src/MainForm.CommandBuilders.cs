@@ -8,7 +8,7 @@ namespace GV300MT
     {
         /// <summary>
         /// Builds the write command of the page named by cmdHead from its controls and shows it in
-        /// TB_Command when that page is the selected one. When nouse is "READ", "READALL" or
+        /// TB_Command when that page is the selected one. When mode is "READ", "READALL" or
         /// "EVENT", the text is also stored in dicCommandList, and a multi-record page stores the
         /// shown record in its READDATA list, which its Send writes. Write parameter k is what
         /// UpdateReadDataInner reads at reply field k + 1, in the same form; a field the parser
@@ -16,10 +16,10 @@ namespace GV300MT
         /// the order of their controls. reserved is null or { sender, ItemCheckEventArgs }, for
         /// CountClbCtrl.
         /// </summary>
-        private void UpdateCommandBoxInner(object cmdHead, object reserved, object nouse)
+        private void UpdateCommandBoxInner(object cmdHead, object reserved, object mode)
         {
             string cmdString = null;
-            bool needMask = (nouse.ToString() == "READ" || nouse.ToString() == "READALL" || nouse.ToString() == "EVENT");
+            bool needMask = (mode.ToString() == "READ" || mode.ToString() == "READALL" || mode.ToString() == "EVENT");
             string cmd = cmdHead.ToString();
             switch (cmd)
             {

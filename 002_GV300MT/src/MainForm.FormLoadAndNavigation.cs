@@ -348,14 +348,14 @@ namespace GV300MT
         /// <summary>
         /// 更新所有命令框的值
         /// </summary>
-        private void UpdateAllCommandBox(string nouse)
+        private void UpdateAllCommandBox(string mode)
         {
             // Walks every tab page and passes the page's Text as the page key. Renaming a page's
             // Text therefore changes which command that page refreshes.
             foreach (TabPage tmpTP in TC_MainLayout.TabPages)
             {
                 //遍历每个Tag里面的控件，获得值
-                this.UpdateCommandBoxInner(tmpTP.Text, null, nouse);
+                this.UpdateCommandBoxInner(tmpTP.Text, null, mode);
             }
             //保证当前页面的命令是最新值
             this.UpdateCommandBoxInner(TC_MainLayout.SelectedTab.Text, null, "");

@@ -1046,10 +1046,10 @@ namespace GV300MT
             }
         }
 
-        private void UpdateCommandBox(string cmdHead, object reserved, object nouse)
+        private void UpdateCommandBox(string cmdHead, object reserved, object mode)
         {
             delegateUpdateStatus invoker = new delegateUpdateStatus(UpdateCommandBoxInner);
-            this.Invoke(invoker, new object[] { cmdHead, reserved, nouse });
+            this.Invoke(invoker, new object[] { cmdHead, reserved, mode });
         }
 
         private void UpdateReadData(string cmdHead, string[] bodys, object nouse)
