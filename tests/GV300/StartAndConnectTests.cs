@@ -24,7 +24,7 @@ namespace GV.Tests.GV300
                     // The identity probe that follows the connection fills the status bar
                     string status = App.StatusText(form);
                     Assert.Contains(device.Port + " is Opened", status);
-                    Assert.Contains("IMEI is 865123456789012", status);
+                    Assert.Contains("IMEI is " + Device.Imei, status);
                     Assert.Contains("Software Version is A01V05", status);
                     Assert.Equal(new[] { "AT+CSUB", "AT+EGMR=0,7", "AT+MCUCMD=1", "AT+QFCT=30", "AT+MCUCMD=16", "AT" }, device.Received.Distinct());
                     Assert.Empty(Ui.Messages);
@@ -63,7 +63,7 @@ namespace GV.Tests.GV300
                     toggle.PerformClick();
                     Ui.WaitFor(() => Program.Device_IMEI != "N/A" && App.Idle(form));
                     Assert.Equal("Disconnect to COM", toggle.Text);
-                    Assert.Contains(device.Port + " is Opened, IMEI is 865123456789012", App.StatusText(form));
+                    Assert.Contains(device.Port + " is Opened, IMEI is " + Device.Imei, App.StatusText(form));
                     // each send tick repeats a step that has no reply yet
                     string[] sent = device.Received;
                     Assert.Equal(2, sent.Where((l, i) => l == "AT+CSUB" && (i == 0 || sent[i - 1] != l)).Count());

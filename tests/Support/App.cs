@@ -59,7 +59,7 @@ namespace GV.Tests
             Ui.Find<TextBox>(view, "TB_Command").Text = "AT+EGMR=0,7";
             Ui.Find<Button>(view, "btnSend").PerformClick();
             Ui.WaitFor(() => log.Text.Substring(iBefore).Contains("OK"));
-            Assert.Equal(new[] { "+EGMR: \"865123456789012\"", "OK" }, log.Text.Substring(iBefore).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
+            Assert.Equal(new[] { "+EGMR: \"" + Device.Imei + "\"", "OK" }, log.Text.Substring(iBefore).Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries));
             Assert.Equal("AT+EGMR=0,7", device.Received.Last());
         }
 
