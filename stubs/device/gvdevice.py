@@ -78,23 +78,23 @@ def pad(fields, width):
 
 
 class Device:
-    def __init__(self, a):
-        self.a = a
-        self.password = a.password
+    def __init__(self, args):
+        self.args = args
+        self.password = args.password
         self.store = {}     # command -> {record id ('' for single records): parameters}
         self.peo = {}       # fence id -> (id and mode, {point index: [lon, lat]}, rest)
         self.ida = [''] * 251
         self.ida_rest = None  # (mode, fields after the numbers) of the last GTIDA write
 
     def answer(self, line):
-        a = self.a
+        args = self.args
         fixed = {'AT': [], 'AT+ESLP=0': [], 'AT+ESLP=1': [],
-                 'AT+CSUB': ['SubEdition:%sA%sV%sR01' % (a.model, a.aver, a.vver)],
-                 'AT+EGMR=0,7': ['+EGMR: "%s"' % a.imei]}
-        if a.model == 'GV300W':
-            fixed.update({'AT+MCUCMD=1': ['%s_Mcuv%s%s' % (a.model, a.aver, a.vver)],
-                          'AT+QFCT=30': ['%shw01' % a.model],
-                          'AT+MCUCMD=16': ['%s_Mcu_B01' % a.model]})
+                 'AT+CSUB': ['SubEdition:%sA%sV%sR01' % (args.model, args.aver, args.vver)],
+                 'AT+EGMR=0,7': ['+EGMR: "%s"' % args.imei]}
+        if args.model == 'GV300W':
+            fixed.update({'AT+MCUCMD=1': ['%s_Mcuv%s%s' % (args.model, args.aver, args.vver)],
+                          'AT+QFCT=30': ['%shw01' % args.model],
+                          'AT+MCUCMD=16': ['%s_Mcu_B01' % args.model]})
         if line in fixed:
             return fixed[line] + ['OK']
         try:
@@ -139,7 +139,7 @@ class Device:
             if m.group(1) != '0':
                 return ['OK']
             cmd = 'GTFMI'
-        head = '+%s:%s,%s,' % (cmd, self.a.protocol_version, self.a.imei)
+        head = '+%s:%s,%s,' % (cmd, self.args.protocol_version, self.args.imei)
         return [head + ','.join(f) for f in self.records(cmd)] + ['OK']
 
     def records(self, cmd):
@@ -197,30 +197,30 @@ def main():
     ap.add_argument('--protocol-version', help='field 0 of +GT replies')
     ap.add_argument('--log', help='append every received line to this file')
     ap.add_argument('--shim', action='store_true', help='only build the LD_PRELOAD library and print its path')
-    a = ap.parse_args()
-    if a.shim:
+    args = ap.parse_args()
+    if args.shim:
         build_shim()
         print(SHIM)
         return
-    aver, vver, password, code = MODELS[a.model]
-    a.aver = a.aver or aver
-    a.vver = a.vver or vver
-    a.password = a.password or password
-    a.protocol_version = a.protocol_version or code + a.aver + a.vver
+    aver, vver, password, code = MODELS[args.model]
+    args.aver = args.aver or aver
+    args.vver = args.vver or vver
+    args.password = args.password or password
+    args.protocol_version = args.protocol_version or code + args.aver + args.vver
 
     build_shim()
     master, slave = os.openpty()
     tty.setraw(slave)           # no echo, no line editing, no CR/LF mapping
     os.set_blocking(master, False)
-    if os.path.islink(a.link):
-        os.remove(a.link)
-    os.symlink(os.ttyname(slave), a.link)
+    if os.path.islink(args.link):
+        os.remove(args.link)
+    os.symlink(os.ttyname(slave), args.link)
     signal.signal(signal.SIGTERM, lambda *_: sys.exit(0))
-    device = Device(a)
-    log = open(a.log, 'a') if a.log else None
-    print(a.link, flush=True)
+    device = Device(args)
+    log = open(args.log, 'a') if args.log else None
+    print(args.link, flush=True)
     print('gvdevice: %s on %s -> %s, IMEI %s, password %s; programs need LD_PRELOAD=%s'
-          % (a.model, a.link, os.ttyname(slave), a.imei, a.password, SHIM), file=sys.stderr)
+          % (args.model, args.link, os.ttyname(slave), args.imei, args.password, SHIM), file=sys.stderr)
     buf = ''
     try:
         while True:
@@ -242,8 +242,8 @@ def main():
     except KeyboardInterrupt:
         pass
     finally:
-        if os.path.islink(a.link):
-            os.remove(a.link)
+        if os.path.islink(args.link):
+            os.remove(args.link)
 
 
 if __name__ == '__main__':
