@@ -858,7 +858,7 @@ namespace GV300MT
             Object[] arrObj = (Object[])reserved;
             for (int i = 0; i < clb.Items.Count; i++)
             {
-                ItemCheckEventArgs iceArg = (arrObj != null && arrObj[0] == (Object)clb) ? arrObj[1] as ItemCheckEventArgs : null;
+                ItemCheckEventArgs iceArg = (arrObj != null && arrObj[0] == clb) ? arrObj[1] as ItemCheckEventArgs : null;
                 if ((iceArg != null && iceArg.Index == i) ? iceArg.NewValue == CheckState.Checked : clb.GetItemChecked(i))
                     iTotal |= (UInt64)1 << i;
             }
@@ -873,7 +873,7 @@ namespace GV300MT
         private string GTIDACommand(ref int iIndex, int iEndIndex)
         {
             int iStartindex = iIndex;
-            int item = 0;
+            int iNumbers = 0;
             string PhoneNumberStr = null;
             do
             {
@@ -882,9 +882,9 @@ namespace GV300MT
                     PhoneNumberStr = PhoneNumberStr + TP_GTIDA.Controls.Find("TB_PhoneNumber" + iIndex + "_GB_GTIDA_PhoneNumberListSetting", true)[0].Text + ",";
                 }
                 iIndex++;
-                item++;
+                iNumbers++;
             }
-            while (item < 8 && iIndex <= iEndIndex);
+            while (iNumbers < 8 && iIndex <= iEndIndex);
             return String.Format("AT+GTIDA={0},{1},{2},{3},{4}{5},{6},{7},,,,{8},{9},{10},{11},,,,,FFFF$",
                 Program.strPassword,
                 CB_Mode_GB_GTIDA_MainSettings.SelectedIndex,
@@ -944,9 +944,9 @@ namespace GV300MT
 
             // The line count is the one Send All computes: the range size divided by 8, rounded up.
             int iRange = Convert.ToInt32(NUD_EndIndex_GB_GTIDA_MainSettings.Value - NUD_StartIndex_GB_GTIDA_MainSettings.Value + 1);
-            int iITEM = iRange % 8 == 0 ? iRange / 8 : iRange / 8 + 1;
+            int iLineCount = iRange % 8 == 0 ? iRange / 8 : iRange / 8 + 1;
             int iIndex = (int)NUD_StartIndex_GB_GTIDA_MainSettings.Value;
-            for (int j = 0; j < iITEM; j++)
+            for (int j = 0; j < iLineCount; j++)
             {
                 id = this.ExecuteCmd(GTIDACommand(ref iIndex, (int)NUD_EndIndex_GB_GTIDA_MainSettings.Value), "Write GTIDA" + j, CommandType.SingleCommand, 700);
                 if (id != "")
