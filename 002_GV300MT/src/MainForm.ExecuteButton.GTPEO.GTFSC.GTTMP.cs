@@ -736,7 +736,7 @@ namespace GV300MT
             // the finish check below.
             if (dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                // DEFAULT is treated as not yet finished, so it is not counted. Any other status
+                // Executing is treated as not yet finished, so it is not counted. Any other status
                 // counts toward the total, whether it passed or failed.
                 if (bSuccess != CommandStatus.Executing)
                 {

@@ -16,7 +16,7 @@ namespace GV300MT
         {
             if (this.dicCommands.ContainsKey(atc.ID.ToString()))
             {
-                // Wait is an interim status; counting it would finish the batch before the device
+                // Executing is an interim status; counting it would finish the batch before the device
                 // has answered.
                 if (bSuccess != CommandStatus.Executing)
                 {

@@ -15,7 +15,7 @@ namespace GV300MT
 
         private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
         {
-        	// Counts each tracked command once it has a final status; NONE is an interim report
+        	// Counts each tracked command once it has a final status; Executing is an interim report
         	// and is ignored. A failed command is counted but stays in dicCommands, so the
         	// leftover entries are the failures.
         	if (this.dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
